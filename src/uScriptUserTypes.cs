@@ -1,11 +1,9 @@
 using System;
 using System.Text;
 using UnityEngine;
-using UnityEngine.Advertisements;
 
 using GoogleMobileAds.Api;
 
-using ChartboostSDK;
 using UnityEngine;
 
 
@@ -14,7 +12,6 @@ using UnityEngine;
 
 using UnityEngine.UI;
 
-using UnityEngine.Networking.NetworkSystem;
 
 /// <summary>
 /// Holds only the list of external types the visual scripting tool may call; there are no methods.

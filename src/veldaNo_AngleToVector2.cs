@@ -15,15 +15,26 @@ using UnityEngine;
 public class veldaNo_AngleToVector2 : uScriptLogic
 {
 
-	/// <summary>
-	/// This node exposes only the Out socket and has no In method.
-	/// </summary>
 	public bool Out
 	{
 		get
 		{
 			return true;
 		}
+	}
+
+
+	/// <summary>
+	/// Gives the unit direction of an angle in degrees, counter-clockwise from +x: the inverse of
+	/// Vector2 To Angle.
+	/// </summary>
+	public void In([FriendlyNameAttribute("Angle", "The Angle you want to convert into a Vector2.")]
+	   float angle,
+	   [FriendlyNameAttribute("Vector2", "The resulting Vector2 direction.")]
+		 out Vector2 direction)
+	{
+		float radians = angle * Mathf.Deg2Rad;
+		direction = new Vector2(Mathf.Cos(radians), Mathf.Sin(radians));
 	}
 }
 

@@ -1,0 +1,42 @@
+using System;
+using System.Reflection;
+using UnityEngine;
+
+/// <summary>
+/// Builds each level's named objects, as the level's scene would hold them: the objects that the
+/// graphs look up, with the components that the scene attaches. No scene files are written.
+/// Level X is built by the method Level_X.
+/// </summary>
+public static partial class Scenes
+{
+    public static void Build(string level)
+    {
+        MethodInfo m = typeof(Scenes).GetMethod("Level_" + level, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+        if (m == null) { Debug.LogError("No level " + level); return; }
+        // Every level holds the runtime's master object, where the graphs find their global events.
+        new GameObject("_uScript", typeof(uScript_MasterComponent));
+        m.Invoke(null, null);
+    }
+
+    /// <summary>Reads a setting from the environment, or gives its default.</summary>
+    public static string Setting(string name, string defaultValue)
+    {
+        string value = Environment.GetEnvironmentVariable(name);
+        return string.IsNullOrEmpty(value) ? defaultValue : value;
+    }
+
+    /// <summary>The object "API": analytics, with its graph.</summary>
+    static void Api()
+    {
+        GameObject api = new GameObject("API");
+        GoogleAnalytics analytics = api.AddComponent<GoogleAnalytics>();
+        analytics.url = Setting("ANALYTICS_URL", "http://127.0.0.1:8089/collect");
+        analytics.bundleID = Setting("BUNDLE_ID", "com.studio.game");
+        api.AddComponent<GoogleAnalyticsUscript_Component>();
+    }
+
+    static void Level_MainMenu()
+    {
+        Api();
+    }
+}

@@ -1,0 +1,48 @@
+// Stand-in for the engine's Input and touches: the host sets the touches, the keys held, the
+// mouse position and the axes; they are read by the game as the engine's Input would give them.
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
+
+    public struct Touch
+    {
+        public int fingerId { get; set; }
+        public Vector2 position { get; set; }
+        public Vector2 deltaPosition { get; set; }
+        public float deltaTime { get; set; }
+        public int tapCount { get; set; }
+        public TouchPhase phase { get; set; }
+    }
+
+    public enum KeyCode { None = 0, Escape = 27, Space = 32, Mouse0 = 323, Mouse1 = 324, Mouse2 = 325 }
+
+    public static class Input
+    {
+        static Touch[] current = new Touch[0];
+        static readonly HashSet<KeyCode> held = new HashSet<KeyCode>(), down = new HashSet<KeyCode>(), up = new HashSet<KeyCode>();
+        static readonly Dictionary<string, float> axes = new Dictionary<string, float>();
+
+        public static Vector3 mousePosition = Vector3.zero;
+        public static Touch[] touches { get { return (Touch[])current.Clone(); } }
+        public static int touchCount { get { return current.Length; } }
+        public static Touch GetTouch(int index) { return current[index]; }
+        public static bool GetKey(KeyCode key) { return held.Contains(key); }
+        public static bool GetKeyDown(KeyCode key) { return down.Contains(key); }
+        public static bool GetKeyUp(KeyCode key) { return up.Contains(key); }
+        public static bool GetMouseButton(int button) { return GetKey(KeyCode.Mouse0 + button); }
+        public static bool GetMouseButtonDown(int button) { return GetKeyDown(KeyCode.Mouse0 + button); }
+        public static bool GetMouseButtonUp(int button) { return GetKeyUp(KeyCode.Mouse0 + button); }
+        public static float GetAxis(string axisName) { float v; return axes.TryGetValue(axisName, out v) ? v : 0f; }
+
+        // The host's side: what the player does in the coming frame.
+        public static void SetTouches(params Touch[] touchesThisFrame) { current = touchesThisFrame ?? new Touch[0]; }
+        public static void PressKey(KeyCode key) { if (held.Add(key)) down.Add(key); }
+        public static void ReleaseKey(KeyCode key) { if (held.Remove(key)) up.Add(key); }
+        public static void SetAxis(string axisName, float value) { axes[axisName] = value; }
+
+        internal static void EndFrame() { down.Clear(); up.Clear(); axes.Clear(); }
+        internal static void Reset() { EndFrame(); held.Clear(); current = new Touch[0]; mousePosition = Vector3.zero; }
+    }
+}
