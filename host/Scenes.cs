@@ -26,17 +26,12 @@ public static partial class Scenes
     }
 
     /// <summary>The object "API": analytics, with its graph.</summary>
-    static void Api()
+    internal static void Api()
     {
         GameObject api = new GameObject("API");
         GoogleAnalytics analytics = api.AddComponent<GoogleAnalytics>();
         analytics.url = Setting("ANALYTICS_URL", "http://127.0.0.1:8089/collect");
         analytics.bundleID = Setting("BUNDLE_ID", "com.studio.game");
         api.AddComponent<GoogleAnalyticsUscript_Component>();
-    }
-
-    static void Level_MainMenu()
-    {
-        Api();
     }
 }
