@@ -25,6 +25,15 @@ public static partial class Scenes
         return string.IsNullOrEmpty(value) ? defaultValue : value;
     }
 
+    /// <summary>An object of the level, at a local position under a parent (or at the root), with components.</summary>
+    public static GameObject Obj(string name, GameObject parent, Vector3 localPosition, params Type[] components)
+    {
+        GameObject go = new GameObject(name, components);
+        if (parent != null) go.transform.SetParent(parent.transform, false);
+        go.transform.localPosition = localPosition;
+        return go;
+    }
+
     /// <summary>The object "API": analytics, with its graph.</summary>
     internal static void Api()
     {
