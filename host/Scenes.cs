@@ -34,6 +34,22 @@ public static partial class Scenes
         return go;
     }
 
+    /// <summary>A UI object that the player can tap (host command click): a button-sized rectangle
+    /// (160 x 60 local units) with a box collider of that size, on the UI layer (5) where the menus'
+    /// raycasts look. A camera must show it (see Game.Input.cs).</summary>
+    public static GameObject Touchable(string name, GameObject parent, Vector3 localPosition, params Type[] components)
+    {
+        Type[] types = new Type[components.Length + 2];
+        types[0] = typeof(RectTransform);
+        types[1] = typeof(BoxCollider);
+        components.CopyTo(types, 2);
+        GameObject go = Obj(name, parent, localPosition, types);
+        go.layer = 5;
+        ((RectTransform)go.transform).sizeDelta = new Vector2(160, 60);
+        go.GetComponent<BoxCollider>().size = new Vector3(160, 60, 1);
+        return go;
+    }
+
     /// <summary>The object "API": analytics, with its graph.</summary>
     internal static void Api()
     {

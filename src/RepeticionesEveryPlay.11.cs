@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime;
 using System.Xml.Serialization;
-using MessageCode;
 using UnityEngine;
-using UnityEngine.Events;
 using UnityEngine.UI;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
 using Type = System.Type;
-using Detox.ScriptEditor.Plug;
 
 public partial class RepeticionesEveryPlay : uScriptLogic {
     void Relay_Active_331() {

@@ -1,13 +1,8 @@
 using System.Xml.Serialization;
 
 using UnityEngine;
-using UnityEngine.Serialization;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using UnityEngine.AI;
 
-using uScriptAct;
 
 public partial class RepeticionesEveryPlay : uScriptLogic
 {

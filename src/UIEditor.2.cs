@@ -1,8 +1,5 @@
 using System;
 
-[System.Serializable]
-[FriendlyNameAttribute("Untitled", "")]
-[NodePath("Graphs")]
 public partial class UIEditor : uScriptLogic
 {
     /// <summary>

@@ -6,8 +6,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using UnityEngine;
 
-using Detox.ScriptEditor.Plug;
-using Ophiuchus.Beitr;
 
 
 

@@ -1,4 +1,3 @@
-using Detox.ScriptEditor;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -906,10 +906,7 @@ public partial class UIGame : uScriptLogic
 		private bool logic_uScriptAct_SetBool_Target_731 = (bool)false;
 		private bool logic_uScriptCon_CompareBool_Bool_733 = (bool)true;
 		private float logic_uScriptCon_CompareFloat_A_735 = (float)0;
-		/// <summary>
-		/// Comparison bound starts at 33.
-		/// </summary>
-		private float logic_uScriptCon_CompareFloat_B_735 = (float)33;
+		private float logic_uScriptCon_CompareFloat_B_735 = (float)0;
 		private float logic_uScriptAct_MultiplyFloat_FloatResult_737 = (float)0;
 		private int logic_uScriptAct_MultiplyFloat_IntResult_737 = (int)0;
 		private float logic_uScriptAct_AddFloat_FloatResult_739 = (float)0;

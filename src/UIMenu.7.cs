@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using Debug = UnityEngine.Debug;
-using UnityEngine.EventSystems;
 using UnityEngine;
 
 public partial class UIMenu : uScriptLogic

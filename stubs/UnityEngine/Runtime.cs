@@ -29,7 +29,7 @@ namespace UnityEngine
         public static void Break() { Console.WriteLine("Debug.Break"); }
     }
 
-    public enum RuntimePlatform { OSXEditor, OSXPlayer, WindowsPlayer, WindowsEditor, IPhonePlayer, Android, LinuxPlayer }
+    public enum RuntimePlatform { OSXEditor, OSXPlayer, WindowsPlayer, WindowsEditor, IPhonePlayer, Android, LinuxPlayer, OSXDashboardPlayer }
 
     public static class Application
     {

@@ -2,11 +2,30 @@
 // their fields hold.
 namespace UnityEngine
 {
-    public class Sprite : Object { }
+    public class Sprite : Object
+    {
+        public Texture2D texture { get; private set; }
+        public Rect rect { get; private set; }
+        public Vector2 pivot { get; private set; }
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot) { return new Sprite { texture = texture, rect = rect, pivot = pivot }; }
+    }
 }
 
 namespace UnityEngine.UI
 {
-    public class Text : Behaviour { public string text = ""; }
+    public class Text : Behaviour
+    {
+        public string text = "";
+        public Color color = Color.black;
+        public int fontSize = 14;
+    }
     public class Image : Behaviour { public Sprite sprite; }
+
+    // The grid's settings only: the children are not laid out.
+    public class GridLayoutGroup : Behaviour
+    {
+        public Vector2 spacing = Vector2.zero;
+        public Vector2 cellSize = new Vector2(100, 100);
+        public int constraintCount = 2;
+    }
 }

@@ -41,3 +41,27 @@ public class uScriptCon_CompareString : uScriptLogic
     public bool Different { get { return !m_Same; } }
     public void In(string A, string B) { m_Same = A == B; }
 }
+
+public class uScriptAct_GetPreferenceKeyInt : uScriptLogic
+{
+    public bool Out { get { return true; } }
+    public void In(string KeyName, int DefaultValue, out int Value) { Value = PlayerPrefs.GetInt(KeyName, DefaultValue); }
+}
+
+public class uScriptAct_SetPreferenceKeyInt : uScriptLogic
+{
+    public bool Out { get { return true; } }
+    public void In(string KeyName, int Value) { PlayerPrefs.SetInt(KeyName, Value); }
+}
+
+public class uScriptAct_GetPreferenceKeyFloat : uScriptLogic
+{
+    public bool Out { get { return true; } }
+    public void In(string KeyName, float DefaultValue, out float Value) { Value = PlayerPrefs.GetFloat(KeyName, DefaultValue); }
+}
+
+public class uScriptAct_SetPreferenceKeyFloat : uScriptLogic
+{
+    public bool Out { get { return true; } }
+    public void In(string KeyName, float Value) { PlayerPrefs.SetFloat(KeyName, Value); }
+}
