@@ -8,6 +8,7 @@ public static partial class Scenes
     {
         Api();
         MainMenu();
+        CrossPromotionObjects();
     }
 
     /// <summary>The menu's objects that UIMenu looks up, on "Canvas" with its graph. The panel on

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Threading.Tasks;
 using UnityEngine;
 using Xunit;
@@ -17,11 +16,7 @@ public class AnalyticsTests
 
         public HitServer()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            Url = "http://127.0.0.1:" + port + "/collect/";
+            Url = "http://127.0.0.1:" + TestGame.FreePort() + "/collect/";
             listener.Prefixes.Add(Url);
             listener.Start();
             Task.Run(Serve);

@@ -22,6 +22,16 @@ public class TestGame : IDisposable
     public string Run(string command) { return Game.Command(command); }
     public static GameObject Find(string name) { return GameObject.Find(name); }
 
+    /// <summary>A port on 127.0.0.1 that nothing listens on.</summary>
+    public static int FreePort()
+    {
+        System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+        probe.Start();
+        int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        return port;
+    }
+
     public void Dispose()
     {
         EngineHost.Reset();

@@ -21,11 +21,23 @@ namespace UnityEngine.UI
     }
     public class Image : Behaviour { public Sprite sprite; }
 
-    // The grid's settings only: the children are not laid out.
+    // Lays its active children out each frame, row by row from the top left, constraintCount to a row.
     public class GridLayoutGroup : Behaviour
     {
         public Vector2 spacing = Vector2.zero;
         public Vector2 cellSize = new Vector2(100, 100);
         public int constraintCount = 2;
+
+        void LateUpdate()
+        {
+            int i = 0;
+            foreach (Transform child in transform.Children())
+            {
+                if (!child.gameObject.activeSelf) continue;
+                int column = i % constraintCount, row = i / constraintCount;
+                child.localPosition = new Vector3(column * (cellSize.x + spacing.x), -row * (cellSize.y + spacing.y), 0);
+                i++;
+            }
+        }
     }
 }

@@ -40,7 +40,9 @@ namespace UnityEngine
         }
 
         public string url { get; private set; }
-        public bool isDone { get { return task.IsCompleted; } }
+        // The host runs frames faster than real time: a poll gives the request up to one frame's
+        // worth of real time, so a download ends over as many frames as it would take on a device.
+        public bool isDone { get { return task.IsCompleted || task.Wait(TimeSpan.FromSeconds(Time.frameStep)); } }
         public string error { get { return isDone ? m_Error : null; } }
         public byte[] bytes { get { return isDone ? m_Bytes : new byte[0]; } }
         public string text { get { return isDone ? System.Text.Encoding.UTF8.GetString(m_Bytes) : ""; } }

@@ -1,0 +1,85 @@
+using System;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+public class CrossPromotionTests
+{
+    /// <summary>The main menu, its list served by the promotion server stand-in (or by nothing).</summary>
+    static TestGame Menu(PromoServer server, int port)
+    {
+        Environment.SetEnvironmentVariable("CROSSPROMO_URL", "http://127.0.0.1:" + port + "/cross.txt");
+        Environment.SetEnvironmentVariable("BUNDLE_ID", "com.studio.game");
+        TestGame game = new TestGame().Start();
+        game.Run("frames 30");
+        return game;
+    }
+
+    static string[] Tiles()
+    {
+        Transform grid = GameObject.Find("CrossPromotion").transform;
+        return Enumerable.Range(0, grid.childCount).Select(i => grid.GetChild(i).name).ToArray();
+    }
+
+    [Fact]
+    public void AtStartATileIsBuiltForEachOtherGameWithItsIcon()
+    {
+        int port = TestGame.FreePort();
+        using (PromoServer server = new PromoServer(port, new[] { "com.studio.racer", "com.studio.game", "com.studio.puzzle", "com.studio.runner", "com.studio.kart" }))
+        using (TestGame game = Menu(server, port))
+        {
+            Assert.Equal(new[] { "com.studio.racer", "com.studio.puzzle", "com.studio.runner", "com.studio.kart" }, Tiles());
+            foreach (string tile in Tiles())
+                Assert.Equal(128, GameObject.Find(tile).GetComponent<Image>().sprite.texture.width);
+            Assert.Null(GameObject.Find("CrossPromotionGame"));
+            // Four tiles in rows of three: two rows of a 128 cell and a 20 spacing.
+            Assert.Equal(2 * (128 + 20), ((RectTransform)GameObject.Find("CrossPromotion").transform).sizeDelta.y);
+            Assert.Equal(1f, GameObject.Find("Scrollbar").GetComponent<Scrollbar>().value);
+        }
+    }
+
+    [Fact]
+    public void MasJuegosSlidesThePromotionPanelInAndAtrasMasJuegosBack()
+    {
+        int port = TestGame.FreePort();
+        using (PromoServer server = new PromoServer(port, new[] { "com.studio.racer" }))
+        using (TestGame game = Menu(server, port))
+        {
+            game.Run("click MasJuegos");
+            game.Run("frames 60");
+            Assert.Equal(new Vector3(0, 1000, 0), GameObject.Find("Panel").transform.localPosition);
+            Assert.Equal(Vector3.zero, GameObject.Find("PanelCrossPromotion").transform.localPosition);
+            game.Run("click AtrasMasJuegos");
+            game.Run("frames 60");
+            Assert.Equal(Vector3.zero, GameObject.Find("Panel").transform.localPosition);
+            Assert.Equal(new Vector3(0, 1000, 0), GameObject.Find("PanelCrossPromotion").transform.localPosition);
+        }
+    }
+
+    [Fact]
+    public void ATapOnATileOpensItsStorePage()
+    {
+        int port = TestGame.FreePort();
+        using (PromoServer server = new PromoServer(port, new[] { "com.studio.racer", "com.studio.puzzle" }))
+        using (TestGame game = Menu(server, port))
+        {
+            game.Run("click MasJuegos");
+            game.Run("frames 60");
+            game.Run("click com.studio.puzzle");
+            Assert.Equal(new[] { "market://details?id=com.studio.puzzle" }, EngineHost.OpenedUrls.ToArray());
+        }
+    }
+
+    [Fact]
+    public void WithoutAServerTheMenuStillRunsAndNoTileIsBuilt()
+    {
+        using (TestGame game = Menu(null, TestGame.FreePort()))
+        {
+            Assert.Equal(new[] { "CrossPromotionGame" }, Tiles());
+            game.Run("click Start");
+            game.Run("frames 60");
+            Assert.Equal(Vector3.zero, GameObject.Find("PanelModo").transform.localPosition);
+        }
+    }
+}
