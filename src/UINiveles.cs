@@ -514,10 +514,9 @@ public partial class UINiveles:uScriptLogic
         /// </summary>
         private int logic_uScriptAct_GetPreferenceKeyInt_Value_287 = (int)0;
         /// <summary>
-        /// Length and result of a substring step: up to 50 characters (as the menu reads the same
-        /// level number), and null until it runs.
+        /// Length and result of a substring step. They start at 0 and null.
         /// </summary>
-        private int logic_uScriptAct_GetSubString_StringLength_291 = (int)50;
+        private int logic_uScriptAct_GetSubString_StringLength_291 = (int)0;
         private string logic_uScriptAct_GetSubString_Result_291 = default(string);
         /// <summary>
         /// ConvertVariable gives int, long, float, string, bool and Vector3 forms of one value side

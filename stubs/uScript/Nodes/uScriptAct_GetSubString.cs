@@ -1,4 +1,4 @@
-// Working replacement for the runtime's uScriptAct_GetSubString node: the part of a string from StartPos, StringLength characters long (cut at the string's end).
+// Working replacement for the runtime's uScriptAct_GetSubString node: the part of a string from StartPos, StringLength characters long (cut at the string's end); a length of 0, the socket's default, takes the rest of the string.
 using System;
 
 public class uScriptAct_GetSubString : uScriptLogic
@@ -7,6 +7,7 @@ public class uScriptAct_GetSubString : uScriptLogic
     public void In(string Target, int StartPos, int StringLength, out string Result)
     {
         int start = Math.Max(0, Math.Min(StartPos, Target.Length));
-        Result = Target.Substring(start, Math.Max(0, Math.Min(StringLength, Target.Length - start)));
+        int length = StringLength > 0 ? Math.Min(StringLength, Target.Length - start) : Target.Length - start;
+        Result = Target.Substring(start, length);
     }
 }
