@@ -232,7 +232,7 @@ public class VeldaNoNodesTests
             RaycastHit hit;
             Camera cam = GameObject.Find("Camera").GetComponent<Camera>();
             if (Physics.Raycast(cam.ScreenPointToRay(Input.GetTouch(0).position), out hit, 1000f, 1 << 5)) Hit = hit.collider.name;
-            MouseDown = Input.GetMouseButtonDown(0);
+            MouseDown = Input.GetKeyDown(KeyCode.Mouse0);
         }
     }
 

@@ -38,12 +38,6 @@ namespace UnityEngine
         {
             if (!IsNull(obj)) EngineHost.DestroyLater(obj);
         }
-        public static void DestroyImmediate(Object obj) { if (!IsNull(obj)) EngineHost.DestroyNow(obj); }
-        public static void DontDestroyOnLoad(Object target)
-        {
-            GameObject go = target as GameObject ?? (target as Component)?.gameObject;
-            if (go != null) go.transform.root.gameObject.keepOnLoad = true;
-        }
 
         public static Object Instantiate(Object original)
         {
@@ -74,7 +68,6 @@ namespace UnityEngine
     public sealed class GameObject : Object
     {
         internal readonly List<Component> components = new List<Component>();
-        internal bool keepOnLoad;
         bool m_Active = true;
         string m_Tag = "Untagged";
         public int layer;
@@ -137,29 +130,11 @@ namespace UnityEngine
             return null;
         }
         public T GetComponent<T>() { return (T)(object)GetComponent(typeof(T)); }
-        public Component GetComponent(string type)
-        {
-            foreach (Component c in components)
-                if (!c.destroyed && c.GetType().Name == type) return c;
-            return null;
-        }
         public T[] GetComponents<T>()
         {
             List<T> list = new List<T>();
             foreach (Component c in components) if (!c.destroyed && c is T) list.Add((T)(object)c);
             return list.ToArray();
-        }
-        public T GetComponentInChildren<T>()
-        {
-            List<GameObject> tree = new List<GameObject>();
-            transform.CollectTree(tree);
-            foreach (GameObject g in tree)
-            {
-                if (!g.activeInHierarchy) continue;
-                T c = g.GetComponent<T>();
-                if (c != null && !c.Equals(null)) return c;
-            }
-            return default(T);
         }
 
         // Like the engine: only active objects are found; "A/B" is a path from a root.
@@ -181,12 +156,6 @@ namespace UnityEngine
             foreach (GameObject go in EngineHost.AllObjects())
                 if (go.name == name && go.activeInHierarchy) return go;
             return null;
-        }
-        public static GameObject FindWithTag(string tag) { return FindGameObjectWithTag(tag); }
-        public static GameObject FindGameObjectWithTag(string tag)
-        {
-            GameObject[] all = FindGameObjectsWithTag(tag);
-            return all.Length > 0 ? all[0] : null;
         }
         public static GameObject[] FindGameObjectsWithTag(string tag)
         {
@@ -229,7 +198,6 @@ namespace UnityEngine
         public string tag { get { return m_GameObject.tag; } set { m_GameObject.tag = value; } }
         public T GetComponent<T>() { return m_GameObject.GetComponent<T>(); }
         public Component GetComponent(Type type) { return m_GameObject.GetComponent(type); }
-        public T GetComponentInChildren<T>() { return m_GameObject.GetComponentInChildren<T>(); }
         public T[] GetComponents<T>() { return m_GameObject.GetComponents<T>(); }
         public bool CompareTag(string t) { return m_GameObject.CompareTag(t); }
 
@@ -263,7 +231,6 @@ namespace UnityEngine
     public class MonoBehaviour : Behaviour
     {
         public bool useGUILayout = true;
-        public static void print(object message) { Debug.Log(message); }
     }
 
     [AttributeUsage(AttributeTargets.Class)]

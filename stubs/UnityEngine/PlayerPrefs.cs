@@ -74,7 +74,6 @@ namespace UnityEngine
         public static float GetFloat(string key) { return GetFloat(key, 0f); }
         public static float GetFloat(string key, float defaultValue) { string v; return TryGet(key, 'f', out v) ? float.Parse(v, CultureInfo.InvariantCulture) : defaultValue; }
         public static bool HasKey(string key) { Load(); return keys.ContainsKey(key); }
-        public static void Save() { }
 
         /// <summary>Every key with its value, for the host's "prefs" command.</summary>
         public static IEnumerable<KeyValuePair<string, string>> All()

@@ -13,9 +13,8 @@ namespace UnityEngine
         public static float deltaTime { get; private set; }
         public static float time { get; private set; }
         public static int frameCount { get; private set; }
-        public static float timeScale = 1f;
-        internal static void Advance() { deltaTime = frameStep * timeScale; time += deltaTime; frameCount++; }
-        internal static void Reset() { deltaTime = 0; time = 0; frameCount = 0; timeScale = 1f; }
+        internal static void Advance() { deltaTime = frameStep; time += deltaTime; frameCount++; }
+        internal static void Reset() { deltaTime = 0; time = 0; frameCount = 0; }
     }
 
     public enum LogType { Error, Assert, Warning, Log, Exception }

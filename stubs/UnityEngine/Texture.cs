@@ -1,5 +1,5 @@
-// Stand-in for the engine's textures: a Texture2D keeps the image file it was loaded from and
-// reads its size from the file's header (PNG). Nothing is decoded or drawn.
+// Stand-in for the engine's textures: a Texture2D reads its size from the header of the image
+// file (PNG) it is loaded from. Nothing is decoded or drawn.
 namespace UnityEngine
 {
     public class Texture : Object
@@ -10,12 +10,7 @@ namespace UnityEngine
 
     public class Texture2D : Texture
     {
-        byte[] data = new byte[0];
-
         public Texture2D(int width, int height) { this.width = width; this.height = height; }
-
-        /// <summary>The image file as it was loaded.</summary>
-        public byte[] EncodeToPNG() { return data; }
 
         // A PNG starts with its 8-byte signature and then the IHDR chunk: length, type, width, height.
         public bool LoadImage(byte[] file)
@@ -23,7 +18,6 @@ namespace UnityEngine
             if (file == null || file.Length < 24 || file[0] != 0x89 || file[1] != 'P' || file[2] != 'N' || file[3] != 'G') return false;
             width = (file[16] << 24) | (file[17] << 16) | (file[18] << 8) | file[19];
             height = (file[20] << 24) | (file[21] << 16) | (file[22] << 8) | file[23];
-            data = file;
             return true;
         }
     }

@@ -46,7 +46,6 @@ namespace UnityEngine
         public string error { get { return isDone ? m_Error : null; } }
         public byte[] bytes { get { return isDone ? m_Bytes : new byte[0]; } }
         public string text { get { return isDone ? System.Text.Encoding.UTF8.GetString(m_Bytes) : ""; } }
-        public static string EscapeURL(string s) { return Uri.EscapeDataString(s ?? ""); }
         public void Dispose() { }
     }
 }
