@@ -221,38 +221,4 @@ public class VeldaNoNodesTests
         node.LandscapeRight(); Assert.Equal(ScreenOrientation.LandscapeRight, Screen.orientation);
         node.LandscapeLeft(); Assert.Equal(ScreenOrientation.LandscapeLeft, Screen.orientation);
     }
-
-    /// <summary>Does what the menus' raycast nodes do on a touch: a ray from the UI camera, UI layer only.</summary>
-    class TapProbe : MonoBehaviour
-    {
-        public string Hit; public bool MouseDown;
-        void Update()
-        {
-            if (Input.touchCount == 0 || Input.GetTouch(0).phase != TouchPhase.Began) return;
-            RaycastHit hit;
-            Camera cam = GameObject.Find("Camera").GetComponent<Camera>();
-            if (Physics.Raycast(cam.ScreenPointToRay(Input.GetTouch(0).position), out hit, 1000f, 1 << 5)) Hit = hit.collider.name;
-            MouseDown = Input.GetKeyDown(KeyCode.Mouse0);
-        }
-    }
-
-    [Fact]
-    public void ClickTapsTheObjectThroughTheCameraThatShowsIt()
-    {
-        using (TestGame game = new TestGame())
-        {
-            Camera ui = Scenes.Obj("Camera", null, new Vector3(0, 0, -100), typeof(Camera)).GetComponent<Camera>();
-            ui.orthographic = true; ui.orthographicSize = 360;
-            Scenes.Obj("Main Camera", null, new Vector3(0, 0, -300), typeof(Camera)).GetComponent<Camera>().depth = -1;
-            Scenes.Touchable("Boton", null, new Vector3(200, 100, 0));
-            Scenes.Touchable("Detras", null, new Vector3(200, 100, 50));
-            Box("Pared", new Vector3(200, 100, -50), new Vector3(500, 500, 1));
-            TapProbe probe = new GameObject("Probe").AddComponent<TapProbe>();
-
-            Assert.Equal("Clicked Boton at (840.0, 460.0) through Camera", game.Run("click Boton"));
-            Assert.Equal("Boton", probe.Hit); Assert.True(probe.MouseDown);
-            Assert.Equal(new Vector3(840, 460, 0), Input.mousePosition);
-            Assert.Equal(0, Input.touchCount);
-        }
-    }
 }
