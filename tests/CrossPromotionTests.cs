@@ -12,7 +12,8 @@ public class CrossPromotionTests
         Environment.SetEnvironmentVariable("CROSSPROMO_URL", "http://127.0.0.1:" + port + "/cross.txt");
         Environment.SetEnvironmentVariable("BUNDLE_ID", "com.studio.game");
         TestGame game = new TestGame().Start();
-        game.Run("frames 30");
+        // A pending download holds each frame for up to a frame's time: enough frames for a slow machine.
+        game.Run("frames 300");
         return game;
     }
 
