@@ -10,16 +10,13 @@ public static partial class Scenes
     /// the play level), "Main Camera" looking down on the ground with Camara_Component, and the
     /// interface on "Canvas" (seen by "Camera", far from the ground) with the graph.
     /// </summary>
-    static readonly string[] EditorLayoutObjects = { "Cono", "Rampa", "RampaPlana", "BandaSonora", "Rampa4Paredes", "Loop",
-        "RampaArco", "RampaCurva", "CajaCarton", "Tubo", "Balon", "Bache", "Piramide", "RampaSuave" };
-
     static void Level_Editor()
     {
         GameObject suelo = Obj("Suelo", null, new Vector3(0, -0.5f, 0), typeof(BoxCollider));
         suelo.layer = 10;
         suelo.GetComponent<BoxCollider>().size = new Vector3(400, 1, 400);
-        for (int i = 0; i < EditorLayoutObjects.Length; i++)
-            Obj(EditorLayoutObjects[i], null, new Vector3(1000 + i * 10, -50, 1000), typeof(BoxCollider)).GetComponent<BoxCollider>().size = new Vector3(4, 1, 4);
+        for (int i = 0; i < EditorObjects.Length; i++)
+            Obj(EditorObjects[i], null, new Vector3(1000 + i * 10, -50, 1000), typeof(BoxCollider)).GetComponent<BoxCollider>().size = new Vector3(4, 1, 4);
         GameObject rotar = Obj("Rotar", null, new Vector3(0, 0.1f, 0));
         Obj("Asa", rotar, new Vector3(0, 0, 4), typeof(BoxCollider)).layer = 11;
         Obj("RotarPivot", null, new Vector3(0, 0.1f, 0));
@@ -40,8 +37,8 @@ public static partial class Scenes
         ui.depth = 1;
         GameObject canvas = Obj("Canvas", null, new Vector3(10000, 0, 0), typeof(RectTransform));
         GameObject objetos = Obj("PanelObjetos", canvas, new Vector3(0, 300, 0), typeof(RectTransform));
-        for (int i = 0; i < EditorLayoutObjects.Length; i++)
-            Touchable("Boton" + EditorLayoutObjects[i], objetos, new Vector3(-540 + i % 7 * 180, i < 7 ? 0 : -70, 0));
+        for (int i = 0; i < EditorObjects.Length; i++)
+            Touchable("Boton" + EditorObjects[i], objetos, new Vector3(-540 + i % 7 * 180, i < 7 ? 0 : -70, 0));
         GameObject colocar = Obj("PanelColocarObjeto", canvas, new Vector3(0, -200, 0), typeof(RectTransform));
         Touchable("Confirmar", colocar, new Vector3(-100, 0, 0));
         Touchable("Cancelar", colocar, new Vector3(100, 0, 0));

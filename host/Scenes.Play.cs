@@ -4,9 +4,9 @@ using UnityEngine.UI;
 public static partial class Scenes
 {
     // The objects that a saved level (persistentDataPath/editor/<NombreSave>) may name: the
-    // editor's objects, which the level keeps out of sight below the ground for copying.
+    // editor's objects, which the level and the editor keep out of sight below the ground for copying.
     static readonly string[] EditorObjects = { "Cono", "Rampa", "RampaSuave", "RampaPlana", "RampaCurva", "RampaArco",
-        "Tubo", "Piramide", "Loop", "CajaCarton", "BandaSonora", "Balon", "Bache" };
+        "Tubo", "Piramide", "Loop", "CajaCarton", "BandaSonora", "Balon", "Bache", "Rampa4Paredes" };
 
     /// <summary>Free driving on the level saved in the editor: the graph loads its objects.</summary>
     static void Level_NivelEditado()
