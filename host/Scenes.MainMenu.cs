@@ -45,6 +45,7 @@ public static partial class Scenes
         GameObject lista = Obj("Archivos", archivos, new Vector3(0, 80, 0), typeof(RectTransform), typeof(GridLayoutGroup));
         lista.GetComponent<GridLayoutGroup>().cellSize = new Vector2(480, 60);
         lista.GetComponent<GridLayoutGroup>().spacing = new Vector2(0, 10);
+        lista.GetComponent<GridLayoutGroup>().constraintCount = 1;
         GameObject archivo = Obj("Archivo", lista, Vector3.zero, typeof(RectTransform));
         Obj("Text", archivo, new Vector3(-160, 0, 0), typeof(Text));
         Touchable("Play", archivo, Vector3.zero);

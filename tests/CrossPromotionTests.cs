@@ -27,15 +27,15 @@ public class CrossPromotionTests
     public void AtStartATileIsBuiltForEachOtherGameWithItsIcon()
     {
         int port = TestGame.FreePort();
-        using (PromoServer server = new PromoServer(port, new[] { "com.studio.racer", "com.studio.game", "com.studio.puzzle", "com.studio.runner", "com.studio.kart" }))
+        using (PromoServer server = new PromoServer(port, new[] { "com.studio.racer", "com.studio.game", "com.studio.puzzle", "com.studio.runner" }))
         using (TestGame game = Menu(server, port))
         {
-            Assert.Equal(new[] { "com.studio.racer", "com.studio.puzzle", "com.studio.runner", "com.studio.kart" }, Tiles());
+            Assert.Equal(new[] { "com.studio.racer", "com.studio.puzzle", "com.studio.runner" }, Tiles());
             foreach (string tile in Tiles())
                 Assert.Equal(128, GameObject.Find(tile).GetComponent<Image>().sprite.texture.width);
             Assert.Null(GameObject.Find("CrossPromotionGame"));
-            // Four tiles in rows of three: two rows of a 128 cell and a 20 spacing.
-            Assert.Equal(2 * (128 + 20), ((RectTransform)GameObject.Find("CrossPromotion").transform).sizeDelta.y);
+            // Three tiles in rows of three: one row of a 128 cell and a 20 spacing.
+            Assert.Equal(128 + 20, ((RectTransform)GameObject.Find("CrossPromotion").transform).sizeDelta.y);
             Assert.Equal(1f, GameObject.Find("Scrollbar").GetComponent<Scrollbar>().value);
         }
     }

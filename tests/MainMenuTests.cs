@@ -1,5 +1,4 @@
 using System.IO;
-using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -73,25 +72,24 @@ public class MainMenuTests
             Assert.NotNull(GameObject.Find("NoFiles"));
             Assert.False(Child("Archivos", "Archivo").activeSelf);
 
-            File.WriteAllText(Path.Combine(folder, "uno"), "");
-            File.WriteAllText(Path.Combine(folder, "dos"), "");
-            game.Start().Run("frames 3");
-            Assert.Null(GameObject.Find("NoFiles"));
-            Transform[] rows = Enumerable.Range(0, 2).Select(i => GameObject.Find("Archivos").transform.GetChild(i)).ToArray();
-            string[] names = rows.Select(r => r.Find("Text").GetComponent<Text>().text).ToArray();
-            Assert.Equal(new[] { "dos", "uno" }, names.OrderBy(n => n));
-            Tap(game, "Start");
-            Tap(game, "FreeMode");
-            Tap(game, "Canvas/PanelArchivos/Archivos/Archivo(Clone)/Play");
-            Assert.Equal(names[1], PlayerPrefs.GetString("NombreSave"));
-            Assert.Equal("NivelEditado", Application.loadedLevelName);
-
-            game.Start().Run("frames 3");
-            Tap(game, "Start");
-            Tap(game, "FreeMode");
-            Tap(game, "Edit");
-            Assert.Equal(names[0], PlayerPrefs.GetString("NombreSave"));
-            Assert.Equal("Editor", Application.loadedLevelName);
+            foreach (string objeto in new[] { "Cono", "Rampa", "Tubo" })
+                File.WriteAllText(Path.Combine(folder, objeto), objeto + ";0,0,0;0,0,0;");
+            // The rows stand in one column, 70 pixels apart on screen: Play at x 640, Edit at x 810.
+            for (int row = 0; row < 3; row++)
+                foreach (string level in new[] { "NivelEditado", "Editor" })
+                {
+                    game.Start().Run("frames 3");
+                    Assert.Null(GameObject.Find("NoFiles"));
+                    string name = GameObject.Find("Archivos").transform.GetChild(row).Find("Text").GetComponent<Text>().text;
+                    Tap(game, "Start");
+                    Tap(game, "FreeMode");
+                    string point = (level == "Editor" ? 810 : 640) + " " + (440 - 70 * row);
+                    foreach (string c in new[] { "touch began " + point, "frames 1", "touch ended " + point, "frames 44" })
+                        game.Run(c);
+                    Assert.Equal(name, PlayerPrefs.GetString("NombreSave"));
+                    Assert.Equal(level, Application.loadedLevelName);
+                    Assert.NotNull(GameObject.Find(name + "(Clone)"));
+                }
         }
     }
 

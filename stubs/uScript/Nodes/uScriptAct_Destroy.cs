@@ -6,6 +6,7 @@ using UnityEngine;
 public class uScriptAct_Destroy : uScriptLogic
 {
     bool m_Waiting, m_Destroyed;
+    int m_Frame;
 
     public bool Out { get { return true; } }
     public bool ObjectsDestroyed { get { return m_Destroyed; } }
@@ -13,13 +14,14 @@ public class uScriptAct_Destroy : uScriptLogic
     public void In(GameObject[] Target, float DelayTime)
     {
         foreach (GameObject go in Target) if (go != null) Object.Destroy(go, DelayTime);
-        m_Waiting = true; m_Destroyed = false;
+        m_Waiting = true; m_Destroyed = false; m_Frame = Time.frameCount;
     }
 
-    /// <summary>True on the one tick that reports the objects destroyed.</summary>
+    /// <summary>True while the node waits and on the tick of a later frame that reports the objects destroyed.</summary>
     public bool WaitOneTick()
     {
         if (!m_Waiting) return false;
+        if (Time.frameCount == m_Frame) return true;
         m_Waiting = false; m_Destroyed = true;
         return true;
     }
