@@ -1033,7 +1033,7 @@ public partial class UIEditor2 : uScriptLogic
 	private uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_5 = new uScriptAct_SetGameObject( );
 	private bool logic_uScriptAct_SetLayer_ApplyToChildren_617 = true;
 	private bool logic_uScriptAct_SetLayer_ApplyToChildren_619 = true;
-	private int logic_uScriptAct_SetLayer_Layer_617 = 2;
+	private int logic_uScriptAct_SetLayer_Layer_617 = 0;
 	private int logic_uScriptAct_SetLayer_Layer_619 = 0;
 	private GameObject[] logic_uScriptAct_SetLayer_Target_617 = new GameObject[] {};
 	private GameObject[] logic_uScriptAct_SetLayer_Target_619 = new GameObject[] {};

@@ -527,6 +527,7 @@ public partial class UIEditor2 : uScriptLogic
 	// "GuardarOk" with a long enough name sends the save event, handled by Relay_OnCustomEvent_664.
 	private void Relay_SendCustomEvent_679()
 	{
+		SaveFile = "";
 		logic_uScriptAct_SendCustomEvent_EventName_679 = local_680_System_String;
 		logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_679.SendCustomEvent(logic_uScriptAct_SendCustomEvent_EventName_679, logic_uScriptAct_SendCustomEvent_sendGroup_679, logic_uScriptAct_SendCustomEvent_EventSender_679);
 	}

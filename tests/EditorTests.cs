@@ -128,6 +128,9 @@ public class EditorTests
             Assert.True(Active("PanelGuardar"));
             Assert.False(Active("PanelObjetos"));
             Save(game, "pista");
+            // A second save writes the level's one object once again, not twice.
+            Tap(game, "Guardar");
+            Save(game, "pista");
             string[] save = File.ReadAllText(Path.Combine(game.DataPath, "editor", "pista")).Split(';');
             Assert.Equal(new[] { "Cono", "0,0,0", "" }, new[] { save[0], save[2], save[3] });
             Assert.Equal(4, save.Length);
@@ -191,6 +194,28 @@ public class EditorTests
             Assert.False(Active("Confirmar"));
             Drag(game, 640, 360, 880, 360);
             Assert.True(Active("Confirmar"));
+        }
+    }
+
+    [Fact]
+    public void AnObjectDraggedTurnedAndConfirmedIsPickedAgainAndRefusesAnotherOnIt()
+    {
+        using (TestGame game = Editor())
+        {
+            Tap(game, "BotonCono");
+            Transform cono = GameObject.Find("Cono(Clone)").transform;
+            Drag(game, 640, 360, 712, 384);
+            Drag(game, 712, 384, 760, 384);
+            Near(new Vector3(5, 0, 1), cono.position);
+            Drag(game, 760, 480, 860, 480); // the grip of "Rotar" turns it
+            Tap(game, "Confirmar");
+            Drag(game, 760, 384, 880, 360);
+            Near(new Vector3(10, 0, 0), cono.position);
+            Tap(game, "Confirmar");
+            Tap(game, "BotonBalon");
+            Assert.True(Active("Confirmar"));
+            Drag(game, 640, 360, 880, 360);
+            Assert.False(Active("Confirmar"));
         }
     }
 
