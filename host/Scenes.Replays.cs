@@ -6,8 +6,9 @@ public static partial class Scenes
     /// <summary>
     /// What RepeticionesEveryPlay needs in a challenge level, beside UINiveles on "CanvasNiveles"
     /// (built first, with the car "RCCar" and the level's cones): the graph, the replay panel with
-    /// its buttons and scrollbar, "VerReplay" (watch again) and the car's "Antena", which the end of
-    /// the race removes. The replayed objects are the car and the cones.
+    /// its buttons and scrollbar (its handle over it, a unit nearer the camera), "VerReplay" (watch
+    /// again) and the car's "Antena", which the end of the race removes. The replayed objects are
+    /// the car and the cones.
     /// </summary>
     internal static void ReplayObjects()
     {
@@ -18,7 +19,7 @@ public static partial class Scenes
         Touchable("Stop", panel, new Vector3(100, -30, 0));
         Touchable("ReplayFin", panel, new Vector3(300, -30, 0));
         GameObject scrollbar = Touchable("ReplayScrollbar", panel, new Vector3(0, 50, 0), typeof(UnityEngine.UI.Scrollbar));
-        Touchable("HandleReplay", scrollbar, Vector3.zero);
+        Touchable("HandleReplay", scrollbar, new Vector3(0, 0, -1));
         Touchable("Atras", panel, new Vector3(-400, 200, 0));
         Touchable("ShareEveryplay", panel, new Vector3(100, 200, 0));
         Touchable("ShowEveryplay", panel, new Vector3(100, 130, 0));

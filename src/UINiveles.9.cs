@@ -183,13 +183,13 @@ public partial class UINiveles : uScriptLogic
    }
    
    /// <summary>
-   /// "LevelCompleted": a time under the stored best shows "NEW RECORD" on "Completed" and is
-   /// stored; either way the medal check Relay_In_151 follows.
+   /// "LevelCompleted": a time within bronze and under the stored best shows "NEW RECORD" on
+   /// "Completed" and is stored; either way the medal check Relay_In_151 follows.
    /// </summary>
    void Relay_In_179()
    {
       logic_uScriptCon_CompareFloat_A_179 = (System.Single) Tiempo;
-      logic_uScriptCon_CompareFloat_B_179 = (System.Single) local_MejorTiempo_System_Single;
+      logic_uScriptCon_CompareFloat_B_179 = (System.Single) (Tiempo > TiempoBronce ? 0f : local_MejorTiempo_System_Single);
       logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_179.In( logic_uScriptCon_CompareFloat_A_179, logic_uScriptCon_CompareFloat_B_179 );
       bool test_0 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_179.LessThan;
       bool test_1 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_179.GreaterThanOrEqualTo;

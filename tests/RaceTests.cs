@@ -168,6 +168,7 @@ public class RaceTests
             }
             PlayerPrefs.SetInt("Nivel_2Medalla", 0);
             PlayerPrefs.SetInt("NivelesDesbloqueados", 1);
+            PlayerPrefs.SetFloat("Nivel_2Tiempo", 40f);
             List<string> events = Finish(game, "Nivel_2", 35.01f);
             Assert.Equal(new[] { "LevelCompleted", "LevelFailed" }, events.OrderBy(e => e));
             game.Run("frames 90");
@@ -175,6 +176,7 @@ public class RaceTests
             Assert.Null(TestGame.Find("BronzeMedal"));
             Assert.Equal(0, PlayerPrefs.GetInt("Nivel_2Medalla"));
             Assert.Equal(1, PlayerPrefs.GetInt("NivelesDesbloqueados"));
+            Assert.Equal(40f, PlayerPrefs.GetFloat("Nivel_2Tiempo"));
         }
     }
 

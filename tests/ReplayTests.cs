@@ -147,6 +147,32 @@ public class ReplayTests
     }
 
     [Fact]
+    public void TappingTheHandleStopsThePlaybackAndDraggingTheBarScrubsIt()
+    {
+        using (var game = new TestGame())
+        {
+            Race(game, 100);
+            Finish(game);
+            Vector3[] path = Recorder().ListaPosiciones, turns = Recorder().ListaRotaciones;
+            game.Run("click HandleReplay");
+            float stopped = Bar().value;
+            game.Run("frames 10");
+            Assert.Equal(stopped, Bar().value);
+            // The player drags along the bar from its right end to its middle, then from there to its left end.
+            Camera ui = Obj("Camera").GetComponent<Camera>();
+            Vector3 middle = ui.WorldToScreenPoint(Bar().transform.position), end = ui.WorldToScreenPoint(Bar().transform.TransformPoint(new Vector3(80, 0, 0)));
+            float half = end.x - middle.x;
+            game.Run(System.FormattableString.Invariant($"drag {end.x} {end.y} {-half} 0"));
+            int key = System.Convert.ToInt32(0.5f * (path.Length - 1));
+            Near(path[key], Car().position);
+            Near(turns[key], Car().eulerAngles);
+            game.Run(System.FormattableString.Invariant($"drag {middle.x} {middle.y} {-half} 0"));
+            Near(path[0], Car().position);
+            Near(turns[0], Car().eulerAngles);
+        }
+    }
+
+    [Fact]
     public void RecStartAndRecStopRecordTheReplayAndShareSendsTheRaceToEveryplay()
     {
         using (var game = new TestGame())

@@ -199,6 +199,7 @@ namespace UnityEngine
         public T GetComponent<T>() { return m_GameObject.GetComponent<T>(); }
         public Component GetComponent(Type type) { return m_GameObject.GetComponent(type); }
         public T[] GetComponents<T>() { return m_GameObject.GetComponents<T>(); }
+        public T GetComponentInParent<T>() where T : Component { T c = GetComponent<T>(); return c != null || transform.parent == null ? c : transform.parent.GetComponentInParent<T>(); }
         public bool CompareTag(string t) { return m_GameObject.CompareTag(t); }
 
         internal virtual Component CloneFor(GameObject owner)
