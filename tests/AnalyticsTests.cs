@@ -57,7 +57,7 @@ public class AnalyticsTests
             Environment.SetEnvironmentVariable("ANALYTICS_URL", server.Url);
             try
             {
-                Assert.False(PlayerPrefs.HasKey("ClientID"));
+                Assert.Equal("", PlayerPrefs.GetString("ClientID"));
                 game.Start().Run("frames 3");
                 string id = PlayerPrefs.GetString("ClientID");
                 Assert.Matches("^[0-9a-f-]{36}$", id);

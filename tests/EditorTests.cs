@@ -91,7 +91,7 @@ public class EditorTests
             Assert.Equal(15f + 60 * 0.5f, view.orthographicSize);
             game.Run("touch ended 600 360 0");
             game.Run("touch ended 740 360 1");
-            Object.FindObjectOfType<UIEditor2_Component>().PC = true;
+            GameObject.Find("Canvas").GetComponent<UIEditor2_Component>().PC = true;
             game.Run("wheel -20");
             Assert.Equal(35f, view.orthographicSize);
         }

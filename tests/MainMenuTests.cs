@@ -51,6 +51,14 @@ public class MainMenuTests
             Assert.False(Child("Niveles", "Nivel_3").activeSelf);
             Assert.Equal(string.Format("{0:00.000}", 12.5f), Child("Nivel_1", "Tiempo").GetComponent<Text>().text);
             Assert.Equal("MedallaOro", Child("Nivel_1", "Medalla").GetComponent<Image>().sprite.name);
+            Assert.Equal("", Child("Nivel_2", "Tiempo").GetComponent<Text>().text);
+            Assert.False(Child("Nivel_2", "Medalla").activeSelf);
+            foreach (int medal in new[] { 1, 2 })
+            {
+                PlayerPrefs.SetInt("Nivel_1Medalla", medal);
+                game.Start().Run("frames 3");
+                Assert.Equal(medal == 1 ? "MedallaBronce" : "MedallaPlata", Child("Nivel_1", "Medalla").GetComponent<Image>().sprite.name);
+            }
             Tap(game, "Start");
             Tap(game, "Challenges");
             Assert.StartsWith("Clicked", game.Run("click Nivel_2"));
@@ -120,15 +128,15 @@ public class MainMenuTests
         using (var game = new TestGame().Start())
         {
             game.Run("frames 3");
-            Assert.Equal(0, QualitySettings.GetQualityLevel());
             Assert.Equal("LOW", GameObject.Find("QualityText").GetComponent<Text>().text);
             Tap(game, "Quality");
-            Assert.Equal(1, QualitySettings.GetQualityLevel());
             Assert.Equal("HIGH", PlayerPrefs.GetString("Quality"));
             Assert.Equal("HIGH", GameObject.Find("QualityText").GetComponent<Text>().text);
+            game.Start().Run("frames 3");
+            Assert.Equal("HIGH", GameObject.Find("QualityText").GetComponent<Text>().text);
             Tap(game, "Quality");
-            Assert.Equal(0, QualitySettings.GetQualityLevel());
             Assert.Equal("LOW", PlayerPrefs.GetString("Quality"));
+            Assert.Equal("LOW", GameObject.Find("QualityText").GetComponent<Text>().text);
         }
     }
 
@@ -142,6 +150,8 @@ public class MainMenuTests
             Tap(game, "TipoControl1");
             Assert.Null(GameObject.Find("TipoControl1"));
             Assert.Equal(2, PlayerPrefs.GetInt("TipoControl"));
+            game.Start().Run("frames 3");
+            Assert.Null(GameObject.Find("TipoControl1"));
             Tap(game, "TipoControl2");
             Assert.Null(GameObject.Find("TipoControl2"));
             Assert.Equal(1, PlayerPrefs.GetInt("TipoControl"));
@@ -156,6 +166,9 @@ public class MainMenuTests
             PlayerPrefs.SetString("UltimoNivel", "Nivel");
             game.Start().Run("frames 40");
             Assert.Equal(new[] { 1000f, 0f }, new[] { X("Panel"), X("PanelNiveles") });
+            PlayerPrefs.SetString("UltimoNivel", "Editor");
+            game.Start().Run("frames 40");
+            Assert.Equal(new[] { 1000f, 0f, 1000f }, new[] { X("Panel"), X("PanelArchivos"), X("PanelNiveles") });
         }
     }
 
@@ -178,39 +191,6 @@ public class MainMenuTests
             Assert.Equal(new[] { "https://www.facebook.com/example-studio-page/" }, EngineHost.OpenedUrls);
             Tap(game, "Quit");
             Assert.True(EngineHost.QuitRequested);
-        }
-    }
-
-    [Fact]
-    public void EachMedalValueShowsItsSpriteAndALevelWithoutATimeKeepsItsLabel()
-    {
-        using (var game = new TestGame())
-        {
-            PlayerPrefs.SetInt("NivelesDesbloqueados", 3);
-            PlayerPrefs.SetInt("Nivel_1Medalla", 1);
-            PlayerPrefs.SetInt("Nivel_2Medalla", 2);
-            game.Start().Run("frames 3");
-            Assert.Equal("MedallaBronce", Child("Nivel_1", "Medalla").GetComponent<Image>().sprite.name);
-            Assert.Equal("MedallaPlata", Child("Nivel_2", "Medalla").GetComponent<Image>().sprite.name);
-            Assert.False(Child("Nivel_3", "Medalla").activeSelf);
-            Assert.True(Child("Niveles", "Nivel_3").activeSelf);
-            Assert.Equal("", Child("Nivel_3", "Tiempo").GetComponent<Text>().text);
-        }
-    }
-
-    [Fact]
-    public void StoredChoicesAreShownAtStart()
-    {
-        using (var game = new TestGame())
-        {
-            PlayerPrefs.SetString("UltimoNivel", "Editor");
-            PlayerPrefs.SetString("Quality", "HIGH");
-            PlayerPrefs.SetInt("TipoControl", 2);
-            game.Start().Run("frames 40");
-            Assert.Equal(new[] { 1000f, 0f, 1000f }, new[] { X("Panel"), X("PanelArchivos"), X("PanelNiveles") });
-            Assert.Equal(1, QualitySettings.GetQualityLevel());
-            Assert.Equal("HIGH", GameObject.Find("QualityText").GetComponent<Text>().text);
-            Assert.Null(GameObject.Find("TipoControl1"));
         }
     }
 

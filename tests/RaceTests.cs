@@ -121,7 +121,7 @@ public class RaceTests
             Assert.Equal(1, Count(printed, "Audio SonidoLevelFailed: play"));
             game.Run("frames 300");
             Assert.Contains("PararReplay", events);
-            Assert.False(PlayerPrefs.HasKey("Nivel_1Medalla"));
+            Assert.Equal(0, PlayerPrefs.GetInt("Nivel_1Medalla"));
         }
     }
 

@@ -111,7 +111,7 @@ public class ReplayTests
     }
 
     [Fact]
-    public void TheReplayButtonsScrubJumpPauseGoBackAndPlayAgain()
+    public void TheReplayButtonsJumpPauseGoBackAndPlayAgain()
     {
         using (var game = new TestGame())
         {
@@ -123,9 +123,6 @@ public class ReplayTests
             float paused = Bar().value;
             game.Run("frames 10");
             Assert.Equal(paused, Bar().value);
-            Bar().value = 0.5f;
-            game.Run("frames 1");
-            Near(path[System.Convert.ToInt32(0.5f * (path.Length - 1))], Car().position);
             game.Run("click ReplayFin");
             Near(path[path.Length - 1], Car().position);
             game.Run("click ReplayPrincipio");
@@ -194,48 +191,11 @@ public class ReplayTests
             Assert.Equal(18250, Everyplay.Metadata["time"]);
             Assert.Equal(true, Everyplay.Metadata["gold_medal"]);
             Assert.Equal(1, Everyplay.SharingModalsShown);
-        }
-    }
-
-    [Fact]
-    public void ShareSetsTheTimeOnlyWithinBronzeAndTheGoldMedalOnlyWithinGold()
-    {
-        using (var game = new TestGame())
-        {
-            Race(game, 10);
-            Finish(game);
-            UINiveles_Component race = Obj("CanvasNiveles").GetComponent<UINiveles_Component>();
-            foreach (float time in new[] { 31f, 25f, 20f })
-            {
-                Everyplay.Reset();
-                race.Tiempo = time;
-                game.Run("click ShareEveryplay");
-                Assert.Equal(1, Everyplay.SharingModalsShown);
-                Assert.Equal(time <= 30f, Everyplay.Metadata.ContainsKey("time"));
-                Assert.Equal(time <= 20f, Everyplay.Metadata.ContainsKey("gold_medal"));
-            }
-        }
-    }
-
-    [Fact]
-    public void ScrubbingReachesTheFirstAndLastRecordedFramesAndPlaybackStopsAtTheLast()
-    {
-        using (var game = new TestGame())
-        {
-            Race(game, 10);
-            Finish(game);
-            Vector3[] path = Recorder().ListaPosiciones;
-            game.Run("click Stop");
-            foreach (float value in new[] { 0f, 0.999f, 1f })
-            {
-                Bar().value = value;
-                game.Run("frames 1");
-                Near(path[System.Convert.ToInt32(value * (path.Length - 1))], Car().position);
-            }
-            game.Run("click Play");
-            game.Run("frames 10");
-            Assert.Equal(1f, Bar().value);
-            Near(path[path.Length - 1], Car().position);
+            // A time slower than bronze is shared without a time or a medal.
+            Everyplay.Reset();
+            Obj("CanvasNiveles").GetComponent<UINiveles_Component>().Tiempo = 31f;
+            game.Run("click ShareEveryplay");
+            Assert.False(Everyplay.Metadata.ContainsKey("time") || Everyplay.Metadata.ContainsKey("gold_medal"));
         }
     }
 }

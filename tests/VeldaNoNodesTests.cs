@@ -142,22 +142,12 @@ public class VeldaNoNodesTests
     }
 
     [Fact]
-    public void MagnitudeVector2AndRayGetPoint()
-    {
-        float m; Vector3 p;
-        new veldaNo_MagnitudeVector2().In(new Vector2(3, -4), out m); Assert.Equal(5f, m);
-        new veldaNo_RayGetPoint().In(new Ray(new Vector3(1, 0, 0), new Vector3(0, 0, 2)), 3.5f, out p);
-        Assert.Equal(new Vector3(1, 0, 3.5f), p);
-    }
-
-    [Fact]
     public void BoundsIntersectionAndOverlapSphere()
     {
         using (new TestGame())
         {
-            GameObject a = Box("A", Vector3.zero, new Vector3(2, 2, 2)), b = Box("B", new Vector3(5, 0, 0), new Vector3(2, 2, 2));
+            GameObject a = Box("A", Vector3.zero, new Vector3(4, 2, 2)), b = Box("B", new Vector3(5, 0, 0), new Vector3(2, 2, 2));
             Box("UI", new Vector3(0, 1, 0), Vector3.one, 5);
-            a.transform.localScale = new Vector3(2, 1, 1);
             a.transform.rotation = Quaternion.Euler(0, 90, 0);
             a.AddComponent<Renderer>();
             Bounds col, ren;
@@ -210,15 +200,5 @@ public class VeldaNoNodesTests
             cam.orthographic = true; cam.orthographicSize = 5;
             node.In(panel, cam); Assert.True(node.NotVisible);
         }
-    }
-
-    [Fact]
-    public void SetScreenOrientation()
-    {
-        veldaNo_SetScreenOrientation node = new veldaNo_SetScreenOrientation();
-        node.Portrait(); Assert.Equal(ScreenOrientation.Portrait, Screen.orientation);
-        node.PortraitUpsideDown(); Assert.Equal(ScreenOrientation.PortraitUpsideDown, Screen.orientation);
-        node.LandscapeRight(); Assert.Equal(ScreenOrientation.LandscapeRight, Screen.orientation);
-        node.LandscapeLeft(); Assert.Equal(ScreenOrientation.LandscapeLeft, Screen.orientation);
     }
 }

@@ -55,14 +55,6 @@ namespace UnityEngine
             return clone;
         }
         public static T Instantiate<T>(T original) where T : Object { return (T)Instantiate((Object)original); }
-
-        public static T FindObjectOfType<T>() where T : Object
-        {
-            foreach (GameObject go in EngineHost.AllObjects())
-                foreach (Component c in go.components)
-                    if (c is T && go.activeInHierarchy) return (T)(Object)c;
-            return null;
-        }
     }
 
     public sealed class GameObject : Object

@@ -73,7 +73,6 @@ namespace UnityEngine
         public static int GetInt(string key, int defaultValue) { string v; return TryGet(key, 'i', out v) ? int.Parse(v, CultureInfo.InvariantCulture) : defaultValue; }
         public static float GetFloat(string key) { return GetFloat(key, 0f); }
         public static float GetFloat(string key, float defaultValue) { string v; return TryGet(key, 'f', out v) ? float.Parse(v, CultureInfo.InvariantCulture) : defaultValue; }
-        public static bool HasKey(string key) { Load(); return keys.ContainsKey(key); }
 
         /// <summary>Every key with its value, for the host's "prefs" command.</summary>
         public static IEnumerable<KeyValuePair<string, string>> All()

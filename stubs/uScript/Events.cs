@@ -173,10 +173,9 @@ public class uScript_Collision : MonoBehaviour
     }
 
     public delegate void uScriptEventHandler(object sender, CollisionEventArgs args);
-    public event uScriptEventHandler OnEnterCollision, OnWhileInsideCollision, OnExitCollision;
+    public event uScriptEventHandler OnEnterCollision, OnExitCollision;
 
     void OnCollisionEnter(Collision c) { if (OnEnterCollision != null) OnEnterCollision(this, new CollisionEventArgs(c)); }
-    void OnCollisionStay(Collision c) { if (OnWhileInsideCollision != null) OnWhileInsideCollision(this, new CollisionEventArgs(c)); }
     void OnCollisionExit(Collision c) { if (OnExitCollision != null) OnExitCollision(this, new CollisionEventArgs(c)); }
 }
 
@@ -190,7 +189,7 @@ public class uScript_Triggers : MonoBehaviour
     }
 
     public delegate void uScriptEventHandler(object sender, TriggerEventArgs args);
-    public event uScriptEventHandler OnEnterTrigger, OnWhileInsideTrigger, OnExitTrigger;
+    public event uScriptEventHandler OnEnterTrigger, OnExitTrigger;
     public int TimesToTrigger;
     int times;
 
@@ -200,7 +199,6 @@ public class uScript_Triggers : MonoBehaviour
         times++;
         if (OnEnterTrigger != null) OnEnterTrigger(this, new TriggerEventArgs(other.gameObject));
     }
-    void OnTriggerStay(Collider other) { if (OnWhileInsideTrigger != null) OnWhileInsideTrigger(this, new TriggerEventArgs(other.gameObject)); }
     void OnTriggerExit(Collider other) { if (OnExitTrigger != null) OnExitTrigger(this, new TriggerEventArgs(other.gameObject)); }
 }
 
