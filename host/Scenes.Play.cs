@@ -29,13 +29,14 @@ public static partial class Scenes
     /// What the driving screen UIGame needs in a level, as the play levels' scenes hold it: the
     /// car "RCCar" above its start platform "Salida" (layer 0, where its drop ray looks) on the
     /// ground "Suelo" (layer 10, where the editor's camera drag looks), "Main Camera" with the
-    /// camera graph, and the UI seen by "Camera" (one unit a pixel, (0, 0) the screen's centre):
-    /// the two control layouts, the zoom area, the buttons and the editor's panels, on "Canvas"
-    /// with the graph. Every panel starts active, as the graph finds its objects by name.
+    /// camera graph, and the UI seen by "Camera" (one unit a pixel, (0, 0) the screen's bottom left,
+    /// as on a screen-space canvas): the two control layouts, the zoom area, the buttons and the
+    /// editor's panels, on "Canvas" at the screen's centre with the graph. Every panel starts
+    /// active, as the graph finds its objects by name.
     /// </summary>
     internal static void DrivingObjects()
     {
-        Camera ui = Obj("Camera", null, new Vector3(0, 0, -100), typeof(Camera)).GetComponent<Camera>();
+        Camera ui = Obj("Camera", null, new Vector3(640, 360, -100), typeof(Camera)).GetComponent<Camera>();
         ui.orthographic = true;
         ui.orthographicSize = 360;
         ui.depth = 1;
@@ -52,7 +53,7 @@ public static partial class Scenes
         Obj("RCCar", null, new Vector3(0, 5, 0), typeof(BoxCollider), typeof(Rigidbody), typeof(CarControllerV2));
         Obj("Null", null, Vector3.zero);
 
-        GameObject canvas = Obj("Canvas", null, Vector3.zero, typeof(RectTransform));
+        GameObject canvas = Obj("Canvas", null, new Vector3(640, 360, 0), typeof(RectTransform));
         GameObject tipo1 = Obj("PanelControlTipo1", canvas, Vector3.zero, typeof(RectTransform));
         Touchable("Izquierda", tipo1, new Vector3(-520, -280, 0));
         Touchable("Derecha", tipo1, new Vector3(-320, -280, 0));

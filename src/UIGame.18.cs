@@ -242,6 +242,8 @@ public partial class UIGame : uScriptLogic
       if ( true == bool1 )
       {
          Relay_In_223();
+         // A pan measures from the ground point pressed, as an object's drag does from the object (87).
+         this.local_PosicionAnterior_UnityEngine_Vector3 = this.logic_uScriptAct_RaycastFromCursor_HitLocation_223;
       }
       return;
    }
@@ -272,10 +274,11 @@ public partial class UIGame : uScriptLogic
       }
       this.logic_veldaNo_PhysicsOverlapSphere_position_31 = this.GOEditar;
       this.logic_veldaNo_PhysicsOverlapSphere_veldaNo_PhysicsOverlapSphere_31.In(this.logic_veldaNo_PhysicsOverlapSphere_position_31, this.logic_veldaNo_PhysicsOverlapSphere_radius_31, this.logic_veldaNo_PhysicsOverlapSphere_useLayers_31, this.logic_veldaNo_PhysicsOverlapSphere_layerMask_31, out this.logic_veldaNo_PhysicsOverlapSphere_gameObjectList_31, out this.logic_veldaNo_PhysicsOverlapSphere_colliderList_31, out this.logic_veldaNo_PhysicsOverlapSphere_listSize_31);
+      this.ListaColiders = this.logic_veldaNo_PhysicsOverlapSphere_gameObjectList_31;
       bool bool0 = logic_veldaNo_PhysicsOverlapSphere_veldaNo_PhysicsOverlapSphere_31.Out;
       if ( true == bool0 )
       {
-         Relay_In_34();
+         Relay_RemoveFromList_151();
       }
       return;
    }
@@ -284,7 +287,7 @@ public partial class UIGame : uScriptLogic
    {
       {
          System.Collections.Generic.List<UnityEngine.GameObject> var_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
-         var_list.AddRange((System.Collections.Generic.IEnumerable<UnityEngine.GameObject>)this.logic_veldaNo_PhysicsOverlapSphere_gameObjectList_31);
+         var_list.AddRange((System.Collections.Generic.IEnumerable<UnityEngine.GameObject>)this.ListaColiders);
          this.logic_uScriptAct_ForEachListGameObject_GameObjectList_34 = var_list.ToArray();
       }
       this.logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_34.In(this.logic_uScriptAct_ForEachListGameObject_GameObjectList_34, out this.logic_uScriptAct_ForEachListGameObject_go_34, out this.logic_uScriptAct_ForEachListGameObject_currentIndex_34);

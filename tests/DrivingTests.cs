@@ -23,11 +23,11 @@ public class DrivingTests
         return game;
     }
 
-    // The screen pixel of a UI object (the UI camera shows one unit a pixel, (0, 0) at the centre).
+    // The screen pixel of a UI object (the canvas takes pixel positions, as a screen-space canvas does).
     static string Pixel(string name)
     {
         Vector3 p = Find(name).transform.position;
-        return (p.x + 640) + " " + (p.y + 360);
+        return p.x + " " + p.y;
     }
 
     [Fact]
@@ -174,7 +174,7 @@ public class DrivingTests
     }
 
     [Fact]
-    public void TheEditorShowsTheTopViewAndMovesObjectsAndTheCamera()
+    public void TheEditorShowsTheTopViewAndPlacesObjectsWhereTheyAreDragged()
     {
         using (var game = Level())
         {
@@ -185,16 +185,22 @@ public class DrivingTests
             Assert.Equal(new Vector3(0, 90, 0), MainCamera.transform.position);
             Assert.True(Find("PanelObjetos").activeSelf);
 
+            // The cone at (20, 0.5, 20), seen at (720, 440), goes to a free spot under the drag's end.
             GameObject cono = Find("Cono");
-            Vector3 before = cono.transform.position, screen = MainCamera.WorldToScreenPoint(before);
-            game.Run("drag " + screen.x + " " + screen.y + " 40 0");
-            Assert.Equal(before.x + 10, cono.transform.position.x, 1);
-            Vector3 panel = Find("PanelColocarObjeto").transform.position;
-            Assert.Equal(MainCamera.WorldToScreenPoint(cono.transform.position).x, panel.x, 1);
+            game.Run("drag 720 440 80 40");
+            Assert.Equal(0f, Vector3.Distance(new Vector3(40, 0, 30), cono.transform.position), 3);
+            Assert.StartsWith("Clicked Confirmar at (800.0, 440.0)", game.Run("click Confirmar"));
 
-            Vector3 camera = MainCamera.transform.position;
-            game.Run("drag 640 100 200 0");
-            Assert.NotEqual(camera.x, MainCamera.transform.position.x);
+            // A drag on the ground pans the view along it and leaves the placed cone.
+            game.Run("drag 400 200 -80 0");
+            Assert.True(MainCamera.transform.position.x > 0);
+            Assert.Equal(0f, MainCamera.transform.position.z, 3);
+            Assert.Equal(0f, Vector3.Distance(new Vector3(40, 0, 30), cono.transform.position), 3);
+
+            // On top of the other cone there is nothing to confirm.
+            Vector3 from = MainCamera.WorldToScreenPoint(cono.transform.position), to = MainCamera.WorldToScreenPoint(new Vector3(-20, 0.5f, 40));
+            game.Run("drag " + from.x + " " + from.y + " " + (to.x - from.x) + " " + (to.y - from.y));
+            Assert.Null(Find("Confirmar"));
         }
     }
 

@@ -1,4 +1,5 @@
-// Working replacement for the runtime's uScriptAct_GetMousePosition node: the mouse position in screen pixels (y from the top when InvertY).
+// Working replacement for the runtime's uScriptAct_GetMousePosition node: the mouse position in screen pixels
+// (the vectors as ScreenPointToRay takes them; InvertY measures the separate Y output from the top).
 using UnityEngine;
 
 public class uScriptAct_GetMousePosition : uScriptLogic
@@ -7,9 +8,8 @@ public class uScriptAct_GetMousePosition : uScriptLogic
     public void In(bool InvertY, out Vector2 positionV2, out float XPosition, out float YPosition, out Vector3 position)
     {
         position = Input.mousePosition;
-        if (InvertY) position.y = Screen.height - position.y;
         positionV2 = position;
         XPosition = position.x;
-        YPosition = position.y;
+        YPosition = InvertY ? Screen.height - position.y : position.y;
     }
 }
