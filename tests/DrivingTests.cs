@@ -216,7 +216,7 @@ public class DrivingTests
                 if (save != null) File.WriteAllText(Path.Combine(game.DataPath, "editor", "pista"), save);
                 EngineHost.LoadLevel("NivelEditado");
                 game.Run("frames 3");
-                Assert.DoesNotContain(EngineHost.AllObjects(), go => go.CompareTag("Objeto"));
+                Assert.DoesNotContain(EngineHost.AllObjects(), go => go.tag == "Objeto");
                 Assert.Equal("Frame 4, level NivelEditado", game.Run("frames 1"));
             }
     }

@@ -21,16 +21,6 @@ namespace UnityEngine
         public int pixelHeight { get { return Screen.height; } }
         public float aspect { get { return m_Aspect ?? (float)pixelWidth / pixelHeight; } set { m_Aspect = value; } }
 
-        /// <summary>The first enabled camera tagged "MainCamera".</summary>
-        public static Camera main
-        {
-            get
-            {
-                foreach (Camera c in allCameras) if (c.CompareTag("MainCamera")) return c;
-                return null;
-            }
-        }
-
         /// <summary>The enabled cameras of the active objects.</summary>
         public static Camera[] allCameras
         {

@@ -91,7 +91,6 @@ namespace UnityEngine
                 return p == null || p.gameObject.activeInHierarchy;
             }
         }
-        public bool CompareTag(string t) { return m_Tag == t; }
 
         public void SetActive(bool value)
         {
@@ -192,7 +191,6 @@ namespace UnityEngine
         public Component GetComponent(Type type) { return m_GameObject.GetComponent(type); }
         public T[] GetComponents<T>() { return m_GameObject.GetComponents<T>(); }
         public T GetComponentInParent<T>() where T : Component { T c = GetComponent<T>(); return c != null || transform.parent == null ? c : transform.parent.GetComponentInParent<T>(); }
-        public bool CompareTag(string t) { return m_GameObject.CompareTag(t); }
 
         internal virtual Component CloneFor(GameObject owner)
         {
