@@ -16,17 +16,19 @@ public partial class Game
         RaycastHit hit = new RaycastHit();
         Camera camera = Camera.allCameras.OrderByDescending(c => c.depth).FirstOrDefault(c => Physics.Raycast(c.ScreenPointToRay(Input.mousePosition), out hit, Mathf.Infinity, c.cullingMask));
         UnityEngine.UI.Scrollbar bar = camera != null ? hit.collider.GetComponentInParent<UnityEngine.UI.Scrollbar>() : null;
+        float left = 0, right = 0;
+        if (bar != null)
+        {
+            RectTransform r = (RectTransform)bar.transform;
+            left = camera.WorldToScreenPoint(r.TransformPoint(new Vector3(r.rect.x, 0, 0))).x;
+            right = camera.WorldToScreenPoint(r.TransformPoint(new Vector3(r.rect.x + r.rect.width, 0, 0))).x;
+        }
         Input.PressKey(KeyCode.Mouse0);
         Frames(1);
         for (int i = 1; i <= 4; i++)
         {
             Input.mousePosition = new Vector3(v[0] + v[2] * i / 4, v[1] + v[3] * i / 4, 0);
-            if (bar != null)
-            {
-                RectTransform r = (RectTransform)bar.transform;
-                float left = camera.WorldToScreenPoint(r.TransformPoint(new Vector3(r.rect.x, 0, 0))).x;
-                bar.value = (Input.mousePosition.x - left) / (camera.WorldToScreenPoint(r.TransformPoint(new Vector3(r.rect.x + r.rect.width, 0, 0))).x - left);
-            }
+            if (bar != null) bar.value = (Input.mousePosition.x - left) / (right - left);
             Frames(1);
         }
         Input.ReleaseKey(KeyCode.Mouse0);
