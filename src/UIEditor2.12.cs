@@ -421,11 +421,13 @@ public partial class UIEditor2 : uScriptLogic
 
 	private void Relay_Next_824()
 	{
-		if (true == logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_824.Done)
+		bool done_824 = logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_824.Done;
+		bool iteration_824 = logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_824.Iteration;
+		if (true == done_824)
 		{
 			Relay_Active_302();
 		}
-		if (true == logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_824.Iteration)
+		if (true == iteration_824)
 		{
 			Relay_In_826();
 		}
@@ -447,11 +449,13 @@ public partial class UIEditor2 : uScriptLogic
 		logic_veldaNo_BoundsIntersects_a_828 = local_827_UnityEngine_Bounds;
 		logic_veldaNo_BoundsIntersects_b_828 = local_807_UnityEngine_Bounds;
 		logic_veldaNo_BoundsIntersects_veldaNo_BoundsIntersects_828.In(logic_veldaNo_BoundsIntersects_a_828, logic_veldaNo_BoundsIntersects_b_828);
-		if (true == logic_veldaNo_BoundsIntersects_veldaNo_BoundsIntersects_828.True)
+		bool true_828 = logic_veldaNo_BoundsIntersects_veldaNo_BoundsIntersects_828.True;
+		bool false_828 = logic_veldaNo_BoundsIntersects_veldaNo_BoundsIntersects_828.False;
+		if (true == true_828)
 		{
 			Relay_True_816();
 		}
-		if (true == logic_veldaNo_BoundsIntersects_veldaNo_BoundsIntersects_828.False)
+		if (true == false_828)
 		{
 			Relay_In_824();
 		}

@@ -189,10 +189,15 @@ public class EditorTests
         {
             Tap(game, "BotonCono");
             Assert.True(Active("Confirmar"));
+            Drag(game, 640, 360, 760, 360);
+            Tap(game, "Confirmar");
+            Tap(game, "BotonRampa"); // placed after the cone, so the cone is not the last that the overlap walk finds
+            Drag(game, 640, 360, 496, 360);
             Tap(game, "Confirmar");
             Tap(game, "BotonBalon");
+            Drag(game, 640, 360, 736, 384);
             Assert.False(Active("Confirmar"));
-            Drag(game, 640, 360, 880, 360);
+            Drag(game, 736, 384, 640, 500);
             Assert.True(Active("Confirmar"));
         }
     }
