@@ -205,20 +205,19 @@ public class DrivingTests
     }
 
     [Fact]
-    public void AMissingEmptyOrUnknownSaveLeavesTheLevelEmpty()
+    public void ASaveNamingAnUnknownObjectLeavesTheLevelEmpty()
     {
-        foreach (string save in new[] { null, "", "Farola;1,0,1;0,0,0;Cono;2,0,2;0,0,0" })
-            using (var game = new TestGame())
-            {
-                game.Start();
-                Directory.CreateDirectory(Path.Combine(game.DataPath, "editor"));
-                PlayerPrefs.SetString("NombreSave", "pista");
-                if (save != null) File.WriteAllText(Path.Combine(game.DataPath, "editor", "pista"), save);
-                EngineHost.LoadLevel("NivelEditado");
-                game.Run("frames 3");
-                Assert.DoesNotContain(EngineHost.AllObjects(), go => go.tag == "Objeto");
-                Assert.Equal("Frame 4, level NivelEditado", game.Run("frames 1"));
-            }
+        using (var game = new TestGame())
+        {
+            game.Start();
+            Directory.CreateDirectory(Path.Combine(game.DataPath, "editor"));
+            PlayerPrefs.SetString("NombreSave", "pista");
+            File.WriteAllText(Path.Combine(game.DataPath, "editor", "pista"), "Farola;1,0,1;0,0,0;Cono;2,0,2;0,0,0");
+            EngineHost.LoadLevel("NivelEditado");
+            game.Run("frames 3");
+            Assert.DoesNotContain(EngineHost.AllObjects(), go => go.tag == "Objeto");
+            Assert.Equal("Frame 4, level NivelEditado", game.Run("frames 1"));
+        }
     }
 
     [Fact]

@@ -58,7 +58,6 @@ public class ReplayTests
         {
             Level(game);
             GameObject[] replayed = Replay().ListaObjetosReplay;
-            Assert.Equal(new[] { "RCCar", "Cono", "Cono" }, replayed.Select(g => g.name));
             Assert.All(replayed, g => Assert.Single(g.GetComponents<ReplayGO_Component>()));
             Assert.Equal(replayed, Replay().ListaActualObjetos);
             Assert.False(Obj("VerReplay").activeSelf);

@@ -17,7 +17,7 @@ namespace UnityEngine
         internal static void Reset() { deltaTime = 0; time = 0; frameCount = 0; }
     }
 
-    public enum LogType { Error, Assert, Warning, Log, Exception }
+    public enum LogType { }
 
     public static class Debug
     {
@@ -28,7 +28,7 @@ namespace UnityEngine
         public static void Break() { Console.WriteLine("Debug.Break"); }
     }
 
-    public enum RuntimePlatform { OSXEditor, OSXPlayer, WindowsPlayer, WindowsEditor, IPhonePlayer, Android, LinuxPlayer, OSXDashboardPlayer }
+    public enum RuntimePlatform { WindowsPlayer, Android, OSXDashboardPlayer }
 
     public static class Application
     {

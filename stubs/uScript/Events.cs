@@ -176,7 +176,6 @@ public class uScript_Collision : MonoBehaviour
     public event uScriptEventHandler OnEnterCollision, OnExitCollision;
 
     void OnCollisionEnter(Collision c) { if (OnEnterCollision != null) OnEnterCollision(this, new CollisionEventArgs(c)); }
-    void OnCollisionExit(Collision c) { if (OnExitCollision != null) OnExitCollision(this, new CollisionEventArgs(c)); }
 }
 
 /// <summary>Raises the engine's trigger messages of its object as events, TimesToTrigger times (0: always).</summary>
@@ -199,7 +198,6 @@ public class uScript_Triggers : MonoBehaviour
         times++;
         if (OnEnterTrigger != null) OnEnterTrigger(this, new TriggerEventArgs(other.gameObject));
     }
-    void OnTriggerExit(Collider other) { if (OnExitTrigger != null) OnExitTrigger(this, new TriggerEventArgs(other.gameObject)); }
 }
 
 /// <summary>Raises OnScrollbarValueChanged when the value of its object's scrollbar changes (seen once a frame).</summary>

@@ -1,23 +1,22 @@
 // Working replacement for the runtime's web nodes: In starts a real HTTP request (UnityEngine.WWW),
 // the graph's Update calls Driven each frame until it ends, and the ending call reports
-// OutFinished with the text or texture, or OutError with the error.
+// OutFinished with the text or texture, or the error.
 using UnityEngine;
 
 public abstract class uScriptAct_WebRequest<T> : uScriptLogic
 {
     WWW m_WWW;
-    bool m_Finished, m_Error;
+    bool m_Finished;
 
     public bool Out { get { return true; } }
     public bool OutFinished { get { return m_Finished; } }
-    public bool OutError { get { return m_Error; } }
 
     protected abstract T Read(WWW www);
 
     public void In(string URL, WWWForm Form, out T Result, out string Error)
     {
         m_WWW = new WWW(URL, Form);
-        m_Finished = m_Error = false;
+        m_Finished = false;
         Result = default(T); Error = "";
     }
 
@@ -25,11 +24,11 @@ public abstract class uScriptAct_WebRequest<T> : uScriptLogic
     public bool Driven(out T Result, out string Error)
     {
         Result = default(T); Error = "";
-        m_Finished = m_Error = false;
+        m_Finished = false;
         if (m_WWW == null) return false;
         if (!m_WWW.isDone) return true;
         if (string.IsNullOrEmpty(m_WWW.error)) { Result = Read(m_WWW); m_Finished = true; }
-        else { Error = m_WWW.error; m_Error = true; }
+        else Error = m_WWW.error;
         m_WWW = null;
         return true;
     }
