@@ -969,7 +969,7 @@ private bool m_RegisteredForEvents = false;
 	/// Separator between game entries in the downloaded list.
 	/// </summary>
 	private string logic_uScriptAct_SplitString_Separator_4 = (string)(";");
-	private System.StringSplitOptions logic_uScriptAct_SplitString_SplitOptions_4 = (System.StringSplitOptions)(System.StringSplitOptions.None);
+	private System.StringSplitOptions logic_uScriptAct_SplitString_SplitOptions_4 = (System.StringSplitOptions)(System.StringSplitOptions.RemoveEmptyEntries);
 	private string[] logic_uScriptAct_SplitString_Result_4;
 	private int logic_uScriptAct_SplitString_Count_4;
 	private bool logic_uScriptAct_SplitString_Out_4 = true;
@@ -1483,9 +1483,8 @@ private bool m_RegisteredForEvents = false;
 	}
 	
 	/// <summary>
-	/// The list text is split on ";" into one entry per game. With StringSplitOptions.None, a
-	/// trailing ";" or doubled ";;" gives empty entries. Each empty entry is still walked by the
-	/// loop below.
+	/// The list text is split on ";" into one entry per game. Empty entries from a trailing ";"
+	/// or doubled ";;" are removed, so the loop below never walks them.
 	/// </summary>
 	void Relay_In_4()
 	{
@@ -1666,6 +1665,10 @@ private bool m_RegisteredForEvents = false;
 		{
 			Relay_Create_25();
 		}
+		if (logic_uScriptAct_WebTexture_uScriptAct_WebTexture_12.OutError)
+		{
+			Relay_In_6();
+		}
 	}
 	
 	/// <summary>
@@ -1683,6 +1686,10 @@ private bool m_RegisteredForEvents = false;
 			if (logic_uScriptAct_WebTexture_uScriptAct_WebTexture_12.OutFinished)
 			{
 				Relay_Create_25();
+			}
+			if (logic_uScriptAct_WebTexture_uScriptAct_WebTexture_12.OutError)
+			{
+				Relay_In_6();
 			}
 		}
 	}

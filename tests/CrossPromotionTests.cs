@@ -41,6 +41,21 @@ public class CrossPromotionTests
     }
 
     [Fact]
+    public void AnIconThatFailsToLoadLeavesItsTileAndTheLoopGoesOnPastATrailingSeparator()
+    {
+        int port = TestGame.FreePort();
+        string root = "http://127.0.0.1:" + port + "/";
+        using (PromoServer server = new PromoServer(port, new[] { "com.studio.racer", "com.studio.dead," + root + "missing/com.studio.dead.png",
+            "com.studio.puzzle," + root + "icons/com.studio.puzzle.png;" }))
+        using (TestGame game = Menu(server, port))
+        {
+            Assert.Equal(new[] { "com.studio.racer", "com.studio.dead", "com.studio.puzzle" }, Tiles());
+            Assert.Equal(128, GameObject.Find("com.studio.puzzle").GetComponent<Image>().sprite.texture.width);
+            Assert.Equal(128 + 20, ((RectTransform)GameObject.Find("CrossPromotion").transform).sizeDelta.y);
+        }
+    }
+
+    [Fact]
     public void MasJuegosSlidesThePromotionPanelInAndAtrasMasJuegosBack()
     {
         int port = TestGame.FreePort();

@@ -1,6 +1,7 @@
 // Plain stand-in for the studio's cross-promotion server, on 127.0.0.1: "/cross.txt" is the list
 // of the studio's games in the format the menu parses ("id,iconURL;id,iconURL;…"), one game a
-// line of games.txt, and "/icons/<id>.png" is each game's icon, a blank 128×128 image.
+// line of games.txt (its id, or its id and its icon address as in the list), and "/icons/<id>.png"
+// is each game's icon, a blank 128×128 image.
 using System;
 using System.IO;
 using System.Linq;
@@ -39,7 +40,7 @@ public sealed class PromoServer : IDisposable
             string path = c.Request.Url.AbsolutePath;
             byte[] body = null;
             if (path == "/cross.txt")
-                body = Encoding.UTF8.GetBytes(string.Join(";\n", games.Select(g => g.Trim() + "," + root + "icons/" + g.Trim() + ".png")));
+                body = Encoding.UTF8.GetBytes(string.Join(";\n", games.Select(g => g.Contains(",") ? g.Trim() : g.Trim() + "," + root + "icons/" + g.Trim() + ".png")));
             else if (path.StartsWith("/icons/") && path.EndsWith(".png"))
                 body = icon;
             c.Response.StatusCode = body == null ? 404 : 200;

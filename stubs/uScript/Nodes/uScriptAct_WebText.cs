@@ -1,22 +1,23 @@
 // Working replacement for the runtime's web nodes: In starts a real HTTP request (UnityEngine.WWW),
 // the graph's Update calls Driven each frame until it ends, and the ending call reports
-// OutFinished with the text or texture, or the error.
+// OutFinished with the text or texture, or OutError with the error.
 using UnityEngine;
 
 public abstract class uScriptAct_WebRequest<T> : uScriptLogic
 {
     WWW m_WWW;
-    bool m_Finished;
+    bool m_Finished, m_Error;
 
     public bool Out { get { return true; } }
     public bool OutFinished { get { return m_Finished; } }
+    public bool OutError { get { return m_Error; } }
 
     protected abstract T Read(WWW www);
 
     public void In(string URL, WWWForm Form, out T Result, out string Error)
     {
         m_WWW = new WWW(URL, Form);
-        m_Finished = false;
+        m_Finished = m_Error = false;
         Result = default(T); Error = "";
     }
 
@@ -24,11 +25,11 @@ public abstract class uScriptAct_WebRequest<T> : uScriptLogic
     public bool Driven(out T Result, out string Error)
     {
         Result = default(T); Error = "";
-        m_Finished = false;
+        m_Finished = m_Error = false;
         if (m_WWW == null) return false;
         if (!m_WWW.isDone) return true;
         if (string.IsNullOrEmpty(m_WWW.error)) { Result = Read(m_WWW); m_Finished = true; }
-        else Error = m_WWW.error;
+        else { Error = m_WWW.error; m_Error = true; }
         m_WWW = null;
         return true;
     }
