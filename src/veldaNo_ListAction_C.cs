@@ -333,8 +333,8 @@ public class veldaNo_AccessListTouch : uScriptLogic
       {
          uScriptDebug.Log("[Access List (Touch)] You are trying to use an index number that is out of range for this list variable. Index 0 was returned instead.", uScriptDebug.Type.Error);
          // An out-of-range Index does not stop the node. It logs an error and still returns the
-         // first item, so the Out socket fires with a value either way.
-         Value = List[0];
+         // first item, or a default Touch for an empty list, so the Out socket fires with a value either way.
+         Value = List.Length > 0 ? List[0] : default(UnityEngine.Touch);
       }
       else
       {

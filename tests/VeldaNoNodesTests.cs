@@ -69,6 +69,7 @@ public class VeldaNoNodesTests
             modify.RemoveFromList(new[] { T(0, TouchPhase.Began) }, ref list, out count); Assert.Equal(1, list[0].fingerId);
             new veldaNo_AccessListTouch().AtIndex(list, 7, out t); Assert.Equal(1, t.fingerId);
             modify.EmptyList(null, ref list, out count); Assert.Empty(list);
+            new veldaNo_AccessListTouch().AtIndex(list, 0, out t); Assert.Equal(default(Touch), t);
         }
     }
 
