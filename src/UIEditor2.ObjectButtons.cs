@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 // The buttons of "PanelObjetos" other than BotonCono, BotonRampa and BotonRampaSuave: each hides the
-// panel, copies its object and hands the copy on as the RampaSuave chain does (UIEditor2.8.cs).
+// panel, copies its object and hands the copy on as the RampaSuave chain does (UIEditor2.Relays586To677.cs).
 public partial class UIEditor2 : uScriptLogic
 {
 	private void Relay_OnCustomEvent_394()

@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 
-// The graph's state, in the generated form of UIEditor.cs and UIEditor.2.cs: the public variables
+// The graph's state, in the generated form of UIEditor.cs and UIEditor.NodeFields.cs: the public variables
 // (the Inspector's), the graph's locals, and each node with its pins. Numbers, names and constants
 // follow the matching nodes of UIEditor (../shared/gaps/UIEditor.md), the callers in UIEditor2.*.cs
 // and the save format that the menu and UIGame read: persistentDataPath/editor/<name>, holding
