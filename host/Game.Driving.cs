@@ -9,9 +9,9 @@ public partial class Game
     // moves by (DX, DY) over the next 4 frames, and the button comes up in the frame after. As
     // the engine's UI does, a drag that starts on a scrollbar (or its handle), as the camera on
     // top sees it, moves its value with the mouse: 0 at the bar's left end, 1 at its right end.
-    string Cmd_drag(string[] a)
+    string Cmd_drag(string[] args)
     {
-        float[] v = a.Select(s => float.Parse(s, CultureInfo.InvariantCulture)).ToArray();
+        float[] v = args.Select(s => float.Parse(s, CultureInfo.InvariantCulture)).ToArray();
         Input.mousePosition = new Vector3(v[0], v[1], 0);
         RaycastHit hit = new RaycastHit();
         Camera camera = Camera.allCameras.OrderByDescending(c => c.depth).FirstOrDefault(c => Physics.Raycast(c.ScreenPointToRay(Input.mousePosition), out hit, Mathf.Infinity, c.cullingMask));

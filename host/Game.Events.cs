@@ -5,28 +5,28 @@ using UnityEngine;
 public partial class Game
 {
     // orientation NAME: the device is turned (Portrait, PortraitUpsideDown, LandscapeLeft, LandscapeRight, FaceUp, FaceDown).
-    string Cmd_orientation(string[] a)
+    string Cmd_orientation(string[] args)
     {
-        Input.deviceOrientation = (DeviceOrientation)Enum.Parse(typeof(DeviceOrientation), a[0], true);
+        Input.deviceOrientation = (DeviceOrientation)Enum.Parse(typeof(DeviceOrientation), args[0], true);
         return "Orientation " + Input.deviceOrientation;
     }
 
     // collide A B: object A touches object B; each gets OnCollisionEnter about the other.
-    string Cmd_collide(string[] a) { return PhysicsContact(a, "OnCollisionEnter"); }
+    string Cmd_collide(string[] args) { return PhysicsContact(args, "OnCollisionEnter"); }
 
     // trigger A B: object A enters object B (or B enters A); each gets OnTriggerEnter with the other's collider.
-    string Cmd_trigger(string[] a) { return PhysicsContact(a, "OnTriggerEnter"); }
+    string Cmd_trigger(string[] args) { return PhysicsContact(args, "OnTriggerEnter"); }
 
-    static string PhysicsContact(string[] a, string message)
+    static string PhysicsContact(string[] args, string message)
     {
-        GameObject first = GameObject.Find(a[0]), second = GameObject.Find(a[1]);
-        if (first == null || second == null) return "No object " + (first == null ? a[0] : a[1]);
+        GameObject first = GameObject.Find(args[0]), second = GameObject.Find(args[1]);
+        if (first == null || second == null) return "No object " + (first == null ? args[0] : args[1]);
         Collider c1 = first.GetComponent<Collider>(), c2 = second.GetComponent<Collider>();
-        if (c1 == null || c2 == null) return "No collider on " + (c1 == null ? a[0] : a[1]);
+        if (c1 == null || c2 == null) return "No collider on " + (c1 == null ? args[0] : args[1]);
         bool trigger = message == "OnTriggerEnter";
         EngineHost.Message(first, message, trigger ? (object)c2 : new Collision(c2, BodyVelocity(second) - BodyVelocity(first)));
         EngineHost.Message(second, message, trigger ? (object)c1 : new Collision(c1, BodyVelocity(first) - BodyVelocity(second)));
-        return message + " " + a[0] + " " + a[1];
+        return message + " " + args[0] + " " + args[1];
     }
 
     static Vector3 BodyVelocity(GameObject go)

@@ -9,11 +9,11 @@ public partial class Game
     // touch PHASE X Y [FINGER]: the finger (0 by default) touches the screen at pixel (X, Y) from
     // the bottom left, in the next frames. As on a device, a touch that began or moved is held
     // still after one frame, and one that ended or was canceled is gone after one frame.
-    string Cmd_touch(string[] a)
+    string Cmd_touch(string[] args)
     {
-        TouchPhase phase = (TouchPhase)Enum.Parse(typeof(TouchPhase), a[0], true);
-        Vector2 position = new Vector2(float.Parse(a[1], CultureInfo.InvariantCulture), float.Parse(a[2], CultureInfo.InvariantCulture));
-        int finger = a.Length > 3 ? int.Parse(a[3]) : 0;
+        TouchPhase phase = (TouchPhase)Enum.Parse(typeof(TouchPhase), args[0], true);
+        Vector2 position = new Vector2(float.Parse(args[1], CultureInfo.InvariantCulture), float.Parse(args[2], CultureInfo.InvariantCulture));
+        int finger = args.Length > 3 ? int.Parse(args[3]) : 0;
         SetTouch(phase, position, finger);
         return "Touch " + phase + " at " + position + ", finger " + finger;
     }
@@ -36,10 +36,10 @@ public partial class Game
     // and inside the screen, the one drawn last (the highest depth; the first found on a tie), since
     // that camera's picture is the one on top. The menus then find the object with a ray from that
     // screen point, so it needs a collider on a layer they look at (see Scenes.Touchable).
-    string Cmd_click(string[] a)
+    string Cmd_click(string[] args)
     {
-        GameObject go = GameObject.Find(a[0]);
-        if (go == null) return "No active object " + a[0];
+        GameObject go = GameObject.Find(args[0]);
+        if (go == null) return "No active object " + args[0];
         Collider collider = go.GetComponent<Collider>();
         Vector3 point = collider != null ? collider.bounds.center : go.transform.position;
         Camera camera = Camera.allCameras.OrderByDescending(c => c.depth).FirstOrDefault(c =>
@@ -47,7 +47,7 @@ public partial class Game
             Vector3 v = c.WorldToViewportPoint(point);
             return (c.cullingMask & (1 << go.layer)) != 0 && v.z >= c.nearClipPlane && v.z <= c.farClipPlane && v.x >= 0 && v.x <= 1 && v.y >= 0 && v.y <= 1;
         });
-        if (camera == null) return "No camera shows " + a[0];
+        if (camera == null) return "No camera shows " + args[0];
         Vector3 screen = camera.WorldToScreenPoint(point);
         Input.mousePosition = new Vector3(screen.x, screen.y, 0);
         Input.PressKey(KeyCode.Mouse0);
@@ -56,13 +56,13 @@ public partial class Game
         Input.ReleaseKey(KeyCode.Mouse0);
         SetTouch(TouchPhase.Ended, screen, 0);
         Frames(1);
-        return "Clicked " + a[0] + " at " + (Vector2)screen + " through " + camera.name;
+        return "Clicked " + args[0] + " at " + (Vector2)screen + " through " + camera.name;
     }
 
     // key NAME: the key (a KeyCode name) is pressed for one frame and released in the next.
-    string Cmd_key(string[] a)
+    string Cmd_key(string[] args)
     {
-        KeyCode key = (KeyCode)Enum.Parse(typeof(KeyCode), a[0], true);
+        KeyCode key = (KeyCode)Enum.Parse(typeof(KeyCode), args[0], true);
         Input.PressKey(key);
         Frames(1);
         Input.ReleaseKey(key);
@@ -71,10 +71,10 @@ public partial class Game
     }
 
     // wheel D: the mouse wheel turns by D (Input.GetAxis("Mouse ScrollWheel")) for one frame.
-    string Cmd_wheel(string[] a)
+    string Cmd_wheel(string[] args)
     {
-        Input.SetAxis("Mouse ScrollWheel", float.Parse(a[0], CultureInfo.InvariantCulture));
+        Input.SetAxis("Mouse ScrollWheel", float.Parse(args[0], CultureInfo.InvariantCulture));
         Frames(1);
-        return "Wheel " + a[0];
+        return "Wheel " + args[0];
     }
 }

@@ -47,17 +47,17 @@ public partial class Game
     }
 
     // frames N: runs N frames (1 by default).
-    string Cmd_frames(string[] a) { Frames(a.Length > 0 ? int.Parse(a[0]) : 1); return "Frame " + Time.frameCount + ", level " + Application.loadedLevelName; }
+    string Cmd_frames(string[] args) { Frames(args.Length > 0 ? int.Parse(args[0]) : 1); return "Frame " + Time.frameCount + ", level " + Application.loadedLevelName; }
 
     // prefs: every stored preference.
-    string Cmd_prefs(string[] a) { return string.Join("\n", PlayerPrefs.All().Select(kv => kv.Key + " = " + kv.Value)); }
+    string Cmd_prefs(string[] args) { return string.Join("\n", PlayerPrefs.All().Select(kv => kv.Key + " = " + kv.Value)); }
 
     // dump [NAME]: the scene's objects (or one object's subtree): active flag, tag, position and components.
-    string Cmd_dump(string[] a)
+    string Cmd_dump(string[] args)
     {
         StringBuilder sb = new StringBuilder();
         foreach (GameObject go in EngineHost.AllObjects())
-            if (a.Length > 0 ? go.name == a[0] : go.transform.parent == null) Dump(go, 0, sb);
+            if (args.Length > 0 ? go.name == args[0] : go.transform.parent == null) Dump(go, 0, sb);
         return sb.ToString().TrimEnd();
     }
 
@@ -79,5 +79,5 @@ public partial class Game
     }
 
     // quit: ends the game.
-    string Cmd_quit(string[] a) { Finished = true; return ""; }
+    string Cmd_quit(string[] args) { Finished = true; return ""; }
 }
