@@ -1527,9 +1527,9 @@ private bool m_RegisteredForEvents = false;
 	
 	/// <summary>
 	/// Steps the per-game loop by one entry. It is re-entered from Relay_In_27 after an icon is
-	/// set, and from Relay_In_118 when an entry is skipped. Games are therefore handled strictly
-	/// one at a time, and the next one starts only when the previous icon has arrived or been
-	/// skipped.
+	/// set, from Relay_Driven_12 when an icon fails to load, and from Relay_In_118 when an entry is
+	/// skipped. Games are therefore handled strictly one at a time, and the next one starts only
+	/// when the previous icon has arrived, failed or been skipped.
 	/// </summary>
 	void Relay_In_6()
 	{
@@ -1650,8 +1650,8 @@ private bool m_RegisteredForEvents = false;
 	
 	/// <summary>
 	/// Downloads the icon. As with the list text, Update polls Relay_Driven_12 until the download
-	/// finishes, and the sprite is built only on OutFinished. The next game is not started until
-	/// then.
+	/// finishes. The sprite is built only on OutFinished; on OutError the tile keeps the template's
+	/// image. Either way the next game starts only then.
 	/// </summary>
 	void Relay_In_12()
 	{
